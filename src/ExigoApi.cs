@@ -1,0 +1,759 @@
+namespace Shopify_ItemSync.com.exigo.api {
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ExigoApiSoap", Namespace="http://api.exigo.com/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ParameterRequest[]))]
+    public partial class ExigoApi : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private ApiAuthentication apiAuthenticationValueField;
+
+        private System.Threading.SendOrPostCallback CreateEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MoveEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateEmailStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEmailAttachmentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateEmailTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateEmailTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteEmailTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EnsureMailFoldersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateMailFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateMailFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteMailFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EmptyMailFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerSocialNetworksOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerLeadSocialNetworksOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetCustomerSocialNetworksOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetCustomerLeadSocialNetworksOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCustomerWallItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteCustomerWallItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerWallOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetItemPriceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetItemWarehouseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetItemCountryRegionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemCountryRegionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetItemImageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetImageFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCustomerFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCustomerInquiryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerBalancesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCustomerBalanceAdjustmentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePartyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdatePartyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPartiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetGuestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPartyGuestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetGuestSocialNetworksOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetGuestSocialNetworksOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateGuestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateGuestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddPartyGuestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemovePartyGuestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateExtendedDbSchemaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetExtendedDbSchemaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteExtendedDbSchemaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateExtendedDbEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetExtendedDbEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateExtendedDbEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteExtendedDbEntityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StartSandboxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StopSandboxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RefreshSandboxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSandboxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFileContentsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFilesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateWarehouseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetItemKitMembersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SendEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerNotesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AppendCustomerNotesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetVolumesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRealTimeCommissionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRealTimeCommissionDetailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRankQualificationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetQualificationOverridesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetQualificationOverrideOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteQualificationOverrideOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AdjustInventoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerSiteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerExtendedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCustomerExtendedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateCustomerExtendedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteCustomerExtendedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerBillingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CalculateOrderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateAutoOrderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPaymentsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePaymentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePayoutOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FundPaymentCardOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateBillOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePaymentWalletOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePaymentPointAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePaymentCheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateExpectedPaymentOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateExpectedBankWireOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePaymentCreditCardOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChargeCreditCardOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChargeCreditCardOnFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChargeCreditCardTokenOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChargeGroupOrderCreditCardTokenOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChargeCreditCardTokenOnFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AuthorizeOnlyCreditCardTokenOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AuthorizeOnlyCreditCardTokenOnFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChargePriorAuthorizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RefundPriorCreditCardChargeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RefundPriorWalletChargeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBankAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DebitBankAccountOnFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChargeWalletAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChargeWalletAccountOnFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetAccountCreditCardOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetAccountCreditCardTokenOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetAccountWalletOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetAccountCheckingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetAccountDirectDepositOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAccountDirectDepositOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback OptInEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback OptInSmsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetCustomerSiteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetCustomerSiteImageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateOrderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateOrderImportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ProcessTransactionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoginCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLoginSessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AuthenticateCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AuthenticateUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUserPermissionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeOrderStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeAutoOrderStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetShipMethodsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOrdersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOrderTotalsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAutoOrdersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateOrderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateOrderDetailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateOrderDetailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteOrderDetailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeOrderStatusBatchOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MergeCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PlaceEnrollerNodeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PlaceStackNodeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PlaceUniLevelNodeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PlaceBinaryNodeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetBinaryPreferenceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetBinaryPreferenceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PlaceMatrixNodeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCountryRegionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDownlineOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUplineOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DequeueCustomerEventsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePointTransactionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPointAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSubscriptionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ValidateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VerifyAddressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback OptOutEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback OptOutSmsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetShoppingCartOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetWarehousesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetSessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCompanyLanguagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateWebCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateWebCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteWebCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddProductsToCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteProductFromCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCompanyNewsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCompanyNewsItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRandomMessageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FireResponderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SendSmsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateVendorBillOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCustomerContactOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateCustomerContactOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteCustomerContactOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteCustomerLeadOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCustomerLeadOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerLeadsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateCustomerLeadOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateCalendarItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateCalendarItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteCalendarItemOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        public ExigoApi() {
+            this.Url = global::Shopify_ItemSync.Properties.Settings.Default.Shopify_ItemSync_com_exigo_api_ExigoApi;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public ApiAuthentication ApiAuthenticationValue {
+            get {
+                return this.apiAuthenticationValueField;
+            }
+            set {
+                this.apiAuthenticationValueField = value;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public event CreateEmailCompletedEventHandler CreateEmailCompleted;
+        
+        public event MoveEmailCompletedEventHandler MoveEmailCompleted;
+        
+        public event UpdateEmailStatusCompletedEventHandler UpdateEmailStatusCompleted;
+        
+        public event GetEmailAttachmentCompletedEventHandler GetEmailAttachmentCompleted;
+        
+        public event DeleteEmailCompletedEventHandler DeleteEmailCompleted;
+        
+        public event CreateEmailTemplateCompletedEventHandler CreateEmailTemplateCompleted;
+        
+        public event UpdateEmailTemplateCompletedEventHandler UpdateEmailTemplateCompleted;
+        
+        public event DeleteEmailTemplateCompletedEventHandler DeleteEmailTemplateCompleted;
+        
+        public event EnsureMailFoldersCompletedEventHandler EnsureMailFoldersCompleted;
+        
+        public event CreateMailFolderCompletedEventHandler CreateMailFolderCompleted;
+        
+        public event UpdateMailFolderCompletedEventHandler UpdateMailFolderCompleted;
+        
+        public event DeleteMailFolderCompletedEventHandler DeleteMailFolderCompleted;
+        
+        public event EmptyMailFolderCompletedEventHandler EmptyMailFolderCompleted;
+        
+        public event GetCustomerSocialNetworksCompletedEventHandler GetCustomerSocialNetworksCompleted;
+        
+        public event GetCustomerLeadSocialNetworksCompletedEventHandler GetCustomerLeadSocialNetworksCompleted;
+        
+        public event SetCustomerSocialNetworksCompletedEventHandler SetCustomerSocialNetworksCompleted;
+        
+        public event SetCustomerLeadSocialNetworksCompletedEventHandler SetCustomerLeadSocialNetworksCompleted;
+        
+        public event CreateCustomerWallItemCompletedEventHandler CreateCustomerWallItemCompleted;
+        
+        public event DeleteCustomerWallItemCompletedEventHandler DeleteCustomerWallItemCompleted;
+        
+        public event GetCustomerWallCompletedEventHandler GetCustomerWallCompleted;
+        
+        public event UpdateItemCompletedEventHandler UpdateItemCompleted;
+        
+        public event CreateItemCompletedEventHandler CreateItemCompleted;
+        
+        public event SetItemPriceCompletedEventHandler SetItemPriceCompleted;
+        
+        public event SetItemWarehouseCompletedEventHandler SetItemWarehouseCompleted;
+        
+        public event SetItemCountryRegionCompletedEventHandler SetItemCountryRegionCompleted;
+        
+        public event GetItemCountryRegionCompletedEventHandler GetItemCountryRegionCompleted;
+        
+        public event SetItemImageCompletedEventHandler SetItemImageCompleted;
+        
+        public event SetImageFileCompletedEventHandler SetImageFileCompleted;
+        
+        public event CreateCustomerFileCompletedEventHandler CreateCustomerFileCompleted;
+        
+        public event CreateCustomerInquiryCompletedEventHandler CreateCustomerInquiryCompleted;
+        
+        public event GetCustomerBalancesCompletedEventHandler GetCustomerBalancesCompleted;
+        
+        public event CreateCustomerBalanceAdjustmentCompletedEventHandler CreateCustomerBalanceAdjustmentCompleted;
+        
+        public event CreatePartyCompletedEventHandler CreatePartyCompleted;
+        
+        public event UpdatePartyCompletedEventHandler UpdatePartyCompleted;
+        
+        public event GetPartiesCompletedEventHandler GetPartiesCompleted;
+        
+        public event GetGuestsCompletedEventHandler GetGuestsCompleted;
+        
+        public event GetPartyGuestsCompletedEventHandler GetPartyGuestsCompleted;
+        
+        public event GetGuestSocialNetworksCompletedEventHandler GetGuestSocialNetworksCompleted;
+        
+        public event SetGuestSocialNetworksCompletedEventHandler SetGuestSocialNetworksCompleted;
+        
+        public event CreateGuestCompletedEventHandler CreateGuestCompleted;
+        
+        public event UpdateGuestCompletedEventHandler UpdateGuestCompleted;
+        
+        public event AddPartyGuestsCompletedEventHandler AddPartyGuestsCompleted;
+        
+        public event RemovePartyGuestsCompletedEventHandler RemovePartyGuestsCompleted;
+        
+        public event CreateExtendedDbSchemaCompletedEventHandler CreateExtendedDbSchemaCompleted;
+        
+        public event GetExtendedDbSchemaCompletedEventHandler GetExtendedDbSchemaCompleted;
+        
+        public event DeleteExtendedDbSchemaCompletedEventHandler DeleteExtendedDbSchemaCompleted;
+        
+        public event CreateExtendedDbEntityCompletedEventHandler CreateExtendedDbEntityCompleted;
+        
+        public event GetExtendedDbEntityCompletedEventHandler GetExtendedDbEntityCompleted;
+        
+        public event UpdateExtendedDbEntityCompletedEventHandler UpdateExtendedDbEntityCompleted;
+        
+        public event DeleteExtendedDbEntityCompletedEventHandler DeleteExtendedDbEntityCompleted;
+        
+        public event StartSandboxCompletedEventHandler StartSandboxCompleted;
+        
+        public event StopSandboxCompletedEventHandler StopSandboxCompleted;
+        
+        public event RefreshSandboxCompletedEventHandler RefreshSandboxCompleted;
+        
+        public event GetSandboxCompletedEventHandler GetSandboxCompleted;
+        
+        public event GetCustomersCompletedEventHandler GetCustomersCompleted;
+        
+        public event GetFileContentsCompletedEventHandler GetFileContentsCompleted;
+        
+        public event GetFilesCompletedEventHandler GetFilesCompleted;
+        
+        public event CreateWarehouseCompletedEventHandler CreateWarehouseCompleted;
+        
+        public event SetItemKitMembersCompletedEventHandler SetItemKitMembersCompleted;
+        
+        public event SendEmailCompletedEventHandler SendEmailCompleted;
+        
+        public event GetCustomerNotesCompletedEventHandler GetCustomerNotesCompleted;
+        
+        public event AppendCustomerNotesCompletedEventHandler AppendCustomerNotesCompleted;
+        
+        public event GetVolumesCompletedEventHandler GetVolumesCompleted;
+        
+        public event GetRealTimeCommissionsCompletedEventHandler GetRealTimeCommissionsCompleted;
+        
+        public event GetRealTimeCommissionDetailCompletedEventHandler GetRealTimeCommissionDetailCompleted;
+        
+        public event GetRankQualificationsCompletedEventHandler GetRankQualificationsCompleted;
+        
+        public event GetQualificationOverridesCompletedEventHandler GetQualificationOverridesCompleted;
+        
+        public event SetQualificationOverrideCompletedEventHandler SetQualificationOverrideCompleted;
+        
+        public event DeleteQualificationOverrideCompletedEventHandler DeleteQualificationOverrideCompleted;
+        
+        public event AdjustInventoryCompletedEventHandler AdjustInventoryCompleted;
+        
+        public event GetCustomerSiteCompletedEventHandler GetCustomerSiteCompleted;
+        
+        public event GetCustomerExtendedCompletedEventHandler GetCustomerExtendedCompleted;
+        
+        public event CreateCustomerExtendedCompletedEventHandler CreateCustomerExtendedCompleted;
+        
+        public event UpdateCustomerExtendedCompletedEventHandler UpdateCustomerExtendedCompleted;
+        
+        public event DeleteCustomerExtendedCompletedEventHandler DeleteCustomerExtendedCompleted;
+        
+        public event GetCustomerBillingCompletedEventHandler GetCustomerBillingCompleted;
+        
+        public event CalculateOrderCompletedEventHandler CalculateOrderCompleted;
+        
+        public event CreateAutoOrderCompletedEventHandler CreateAutoOrderCompleted;
+        
+        public event CreateCustomerCompletedEventHandler CreateCustomerCompleted;
+        
+        public event GetPaymentsCompletedEventHandler GetPaymentsCompleted;
+        
+        public event CreatePaymentCompletedEventHandler CreatePaymentCompleted;
+        
+        public event CreatePayoutCompletedEventHandler CreatePayoutCompleted;
+        
+        public event FundPaymentCardCompletedEventHandler FundPaymentCardCompleted;
+        
+        public event CreateBillCompletedEventHandler CreateBillCompleted;
+        
+        public event CreatePaymentWalletCompletedEventHandler CreatePaymentWalletCompleted;
+        
+        public event CreatePaymentPointAccountCompletedEventHandler CreatePaymentPointAccountCompleted;
+        
+        public event CreatePaymentCheckCompletedEventHandler CreatePaymentCheckCompleted;
+        
+        public event CreateExpectedPaymentCompletedEventHandler CreateExpectedPaymentCompleted;
+        
+        public event GetCustomReportCompletedEventHandler GetCustomReportCompleted;
+        
+        public event GetReportCompletedEventHandler GetReportCompleted;
+        
+        public event CreateExpectedBankWireCompletedEventHandler CreateExpectedBankWireCompleted;
+        
+        public event CreatePaymentCreditCardCompletedEventHandler CreatePaymentCreditCardCompleted;
+        
+        public event ChargeCreditCardCompletedEventHandler ChargeCreditCardCompleted;
+        
+        public event ChargeCreditCardOnFileCompletedEventHandler ChargeCreditCardOnFileCompleted;
+        
+        public event ChargeCreditCardTokenCompletedEventHandler ChargeCreditCardTokenCompleted;
+        
+        public event ChargeGroupOrderCreditCardTokenCompletedEventHandler ChargeGroupOrderCreditCardTokenCompleted;
+        
+        public event ChargeCreditCardTokenOnFileCompletedEventHandler ChargeCreditCardTokenOnFileCompleted;
+        
+        public event AuthorizeOnlyCreditCardTokenCompletedEventHandler AuthorizeOnlyCreditCardTokenCompleted;
+        
+        public event AuthorizeOnlyCreditCardTokenOnFileCompletedEventHandler AuthorizeOnlyCreditCardTokenOnFileCompleted;
+        
+        public event ChargePriorAuthorizationCompletedEventHandler ChargePriorAuthorizationCompleted;
+        
+        public event RefundPriorCreditCardChargeCompletedEventHandler RefundPriorCreditCardChargeCompleted;
+        
+        public event RefundPriorWalletChargeCompletedEventHandler RefundPriorWalletChargeCompleted;
+        
+        public event DebitBankAccountCompletedEventHandler DebitBankAccountCompleted;
+        
+        public event DebitBankAccountOnFileCompletedEventHandler DebitBankAccountOnFileCompleted;
+        
+        public event ChargeWalletAccountCompletedEventHandler ChargeWalletAccountCompleted;
+        
+        public event ChargeWalletAccountOnFileCompletedEventHandler ChargeWalletAccountOnFileCompleted;
+        
+        public event SetAccountCreditCardCompletedEventHandler SetAccountCreditCardCompleted;
+        
+        public event SetAccountCreditCardTokenCompletedEventHandler SetAccountCreditCardTokenCompleted;
+        
+        public event SetAccountWalletCompletedEventHandler SetAccountWalletCompleted;
+        
+        public event SetAccountCheckingCompletedEventHandler SetAccountCheckingCompleted;
+        
+        public event SetAccountDirectDepositCompletedEventHandler SetAccountDirectDepositCompleted;
+        
+        public event GetAccountDirectDepositCompletedEventHandler GetAccountDirectDepositCompleted;
+        
+        public event OptInEmailCompletedEventHandler OptInEmailCompleted;
+        
+        public event OptInSmsCompletedEventHandler OptInSmsCompleted;
+        
+        public event SetCustomerSiteCompletedEventHandler SetCustomerSiteCompleted;
+        
+        public event SetCustomerSiteImageCompletedEventHandler SetCustomerSiteImageCompleted;
+        
+        public event CreateOrderCompletedEventHandler CreateOrderCompleted;
+        
+        public event CreateOrderImportCompletedEventHandler CreateOrderImportCompleted;
+        
+        public event ProcessTransactionCompletedEventHandler ProcessTransactionCompleted;
+        
+        public event LoginCustomerCompletedEventHandler LoginCustomerCompleted;
+        
+        public event GetLoginSessionCompletedEventHandler GetLoginSessionCompleted;
+        
+        public event AuthenticateCustomerCompletedEventHandler AuthenticateCustomerCompleted;
+        
+        public event AuthenticateUserCompletedEventHandler AuthenticateUserCompleted;
+        
+        public event GetUserPermissionsCompletedEventHandler GetUserPermissionsCompleted;
+        
+        public event ChangeOrderStatusCompletedEventHandler ChangeOrderStatusCompleted;
+        
+        public event ChangeAutoOrderStatusCompletedEventHandler ChangeAutoOrderStatusCompleted;
+        
+        public event GetShipMethodsCompletedEventHandler GetShipMethodsCompleted;
+        
+        public event GetOrdersCompletedEventHandler GetOrdersCompleted;
+        
+        public event GetOrderTotalsCompletedEventHandler GetOrderTotalsCompleted;
+        
+        public event GetAutoOrdersCompletedEventHandler GetAutoOrdersCompleted;
+        
+        public event UpdateCustomerCompletedEventHandler UpdateCustomerCompleted;
+        
+        public event UpdateOrderCompletedEventHandler UpdateOrderCompleted;
+        
+        public event CreateOrderDetailCompletedEventHandler CreateOrderDetailCompleted;
+        
+        public event UpdateOrderDetailCompletedEventHandler UpdateOrderDetailCompleted;
+        
+        public event DeleteOrderDetailCompletedEventHandler DeleteOrderDetailCompleted;
+        
+        public event ChangeOrderStatusBatchCompletedEventHandler ChangeOrderStatusBatchCompleted;
+        
+        public event MergeCustomerCompletedEventHandler MergeCustomerCompleted;
+        
+        public event PlaceEnrollerNodeCompletedEventHandler PlaceEnrollerNodeCompleted;
+        
+        public event PlaceStackNodeCompletedEventHandler PlaceStackNodeCompleted;
+        
+        public event PlaceUniLevelNodeCompletedEventHandler PlaceUniLevelNodeCompleted;
+        
+        public event PlaceBinaryNodeCompletedEventHandler PlaceBinaryNodeCompleted;
+        
+        public event GetBinaryPreferenceCompletedEventHandler GetBinaryPreferenceCompleted;
+        
+        public event SetBinaryPreferenceCompletedEventHandler SetBinaryPreferenceCompleted;
+        
+        public event PlaceMatrixNodeCompletedEventHandler PlaceMatrixNodeCompleted;
+        
+        public event GetCountryRegionsCompletedEventHandler GetCountryRegionsCompleted;
+        
+        public event GetDownlineCompletedEventHandler GetDownlineCompleted;
+        
+        public event GetUplineCompletedEventHandler GetUplineCompleted;
+        
+        public event DequeueCustomerEventsCompletedEventHandler DequeueCustomerEventsCompleted;
+        
+        public event CreatePointTransactionCompletedEventHandler CreatePointTransactionCompleted;
+        
+        public event GetPointAccountCompletedEventHandler GetPointAccountCompleted;
+        
+        public event GetSubscriptionCompletedEventHandler GetSubscriptionCompleted;
+        
+        public event ValidateCompletedEventHandler ValidateCompleted;
+        
+        public event VerifyAddressCompletedEventHandler VerifyAddressCompleted;
+        
+        public event OptOutEmailCompletedEventHandler OptOutEmailCompleted;
+        
+        public event OptOutSmsCompletedEventHandler OptOutSmsCompleted;
+        
+        public event GetShoppingCartCompletedEventHandler GetShoppingCartCompleted;
+        
+        public event GetWarehousesCompletedEventHandler GetWarehousesCompleted;
+        
+        public event GetSessionCompletedEventHandler GetSessionCompleted;
+        
+        public event SetSessionCompletedEventHandler SetSessionCompleted;
+        
+        public event GetItemsCompletedEventHandler GetItemsCompleted;
+        
+        public event GetCompanyLanguagesCompletedEventHandler GetCompanyLanguagesCompleted;
+        
+        public event CreateWebCategoryCompletedEventHandler CreateWebCategoryCompleted;
+        
+        public event UpdateWebCategoryCompletedEventHandler UpdateWebCategoryCompleted;
+        
+        public event DeleteWebCategoryCompletedEventHandler DeleteWebCategoryCompleted;
+        
+        public event AddProductsToCategoryCompletedEventHandler AddProductsToCategoryCompleted;
+        
+        public event DeleteProductFromCategoryCompletedEventHandler DeleteProductFromCategoryCompleted;
+    }
+}
