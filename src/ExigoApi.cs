@@ -755,5 +755,18 @@ namespace Shopify_ItemSync.com.exigo.api {
         public event AddProductsToCategoryCompletedEventHandler AddProductsToCategoryCompleted;
         
         public event DeleteProductFromCategoryCompletedEventHandler DeleteProductFromCategoryCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
