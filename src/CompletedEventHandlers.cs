@@ -181,10 +181,10 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void SendEmailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetCustomerNotesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetCustomerNotesCompletedEventHandler(object sender, GetCustomerNotesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void AppendCustomerNotesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void AppendCustomerNotesCompletedEventHandler(object sender, AppendCustomerNotesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void GetVolumesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);

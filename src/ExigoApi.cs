@@ -756,6 +756,68 @@ namespace Shopify_ItemSync.com.exigo.api {
         
         public event DeleteProductFromCategoryCompletedEventHandler DeleteProductFromCategoryCompleted;
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomerNotes", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetCustomerNotesResult", Namespace="http://api.exigo.com/")]
+        public GetCustomerNotesResponse GetCustomerNotes([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomerNotesRequest GetCustomerNotesRequest) {
+            object[] results = this.Invoke("GetCustomerNotes", new object[] {
+                        GetCustomerNotesRequest});
+            return ((GetCustomerNotesResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCustomerNotesAsync(GetCustomerNotesRequest GetCustomerNotesRequest) {
+            this.GetCustomerNotesAsync(GetCustomerNotesRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetCustomerNotesAsync(GetCustomerNotesRequest GetCustomerNotesRequest, object userState) {
+            if ((this.GetCustomerNotesOperationCompleted == null)) {
+                this.GetCustomerNotesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCustomerNotesOperationCompleted);
+            }
+            this.InvokeAsync("GetCustomerNotes", new object[] {
+                        GetCustomerNotesRequest}, this.GetCustomerNotesOperationCompleted, userState);
+        }
+        
+        private void OnGetCustomerNotesOperationCompleted(object arg) {
+            if ((this.GetCustomerNotesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCustomerNotesCompleted(this, new GetCustomerNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/AppendCustomerNotes", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("AppendCustomerNotesResult", Namespace="http://api.exigo.com/")]
+        public AppendCustomerNotesResponse AppendCustomerNotes([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] AppendCustomerNotesRequest AppendCustomerNotesRequest) {
+            object[] results = this.Invoke("AppendCustomerNotes", new object[] {
+                        AppendCustomerNotesRequest});
+            return ((AppendCustomerNotesResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AppendCustomerNotesAsync(AppendCustomerNotesRequest AppendCustomerNotesRequest) {
+            this.AppendCustomerNotesAsync(AppendCustomerNotesRequest, null);
+        }
+        
+        /// <remarks/>
+        public void AppendCustomerNotesAsync(AppendCustomerNotesRequest AppendCustomerNotesRequest, object userState) {
+            if ((this.AppendCustomerNotesOperationCompleted == null)) {
+                this.AppendCustomerNotesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAppendCustomerNotesOperationCompleted);
+            }
+            this.InvokeAsync("AppendCustomerNotes", new object[] {
+                        AppendCustomerNotesRequest}, this.AppendCustomerNotesOperationCompleted, userState);
+        }
+        
+        private void OnAppendCustomerNotesOperationCompleted(object arg) {
+            if ((this.AppendCustomerNotesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AppendCustomerNotesCompleted(this, new AppendCustomerNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {

@@ -652,4 +652,29 @@ namespace Shopify_ItemSync.com.exigo.api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
     public class PaymentResponse {
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetCustomerNotesResponse {
+        private string notesField;
+        public string Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class AppendCustomerNotesResponse {
+    }
 }
