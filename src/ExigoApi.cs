@@ -758,6 +758,409 @@ namespace Shopify_ItemSync.com.exigo.api {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateEmail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreateEmailResult", Namespace="http://api.exigo.com/")]
+        public CreateEmailResponse CreateEmail([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreateEmailRequest CreateEmailRequest) {
+            object[] results = this.Invoke("CreateEmail", new object[] {
+                        CreateEmailRequest});
+            return ((CreateEmailResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateEmailAsync(CreateEmailRequest CreateEmailRequest) {
+            this.CreateEmailAsync(CreateEmailRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreateEmailAsync(CreateEmailRequest CreateEmailRequest, object userState) {
+            if ((this.CreateEmailOperationCompleted == null)) {
+                this.CreateEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateEmailOperationCompleted);
+            }
+            this.InvokeAsync("CreateEmail", new object[] {
+                        CreateEmailRequest}, this.CreateEmailOperationCompleted, userState);
+        }
+        
+        private void OnCreateEmailOperationCompleted(object arg) {
+            if ((this.CreateEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateEmailCompleted(this, new CreateEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/MoveEmail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("MoveEmailResult", Namespace="http://api.exigo.com/")]
+        public MoveEmailResponse MoveEmail([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] MoveEmailRequest MoveEmailRequest) {
+            object[] results = this.Invoke("MoveEmail", new object[] {
+                        MoveEmailRequest});
+            return ((MoveEmailResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void MoveEmailAsync(MoveEmailRequest MoveEmailRequest) {
+            this.MoveEmailAsync(MoveEmailRequest, null);
+        }
+        
+        /// <remarks/>
+        public void MoveEmailAsync(MoveEmailRequest MoveEmailRequest, object userState) {
+            if ((this.MoveEmailOperationCompleted == null)) {
+                this.MoveEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMoveEmailOperationCompleted);
+            }
+            this.InvokeAsync("MoveEmail", new object[] {
+                        MoveEmailRequest}, this.MoveEmailOperationCompleted, userState);
+        }
+        
+        private void OnMoveEmailOperationCompleted(object arg) {
+            if ((this.MoveEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MoveEmailCompleted(this, new MoveEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/UpdateEmailStatus", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("UpdateEmailStatusResult", Namespace="http://api.exigo.com/")]
+        public UpdateEmailStatusResponse UpdateEmailStatus([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] UpdateEmailStatusRequest UpdateEmailStatusRequest) {
+            object[] results = this.Invoke("UpdateEmailStatus", new object[] {
+                        UpdateEmailStatusRequest});
+            return ((UpdateEmailStatusResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateEmailStatusAsync(UpdateEmailStatusRequest UpdateEmailStatusRequest) {
+            this.UpdateEmailStatusAsync(UpdateEmailStatusRequest, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateEmailStatusAsync(UpdateEmailStatusRequest UpdateEmailStatusRequest, object userState) {
+            if ((this.UpdateEmailStatusOperationCompleted == null)) {
+                this.UpdateEmailStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateEmailStatusOperationCompleted);
+            }
+            this.InvokeAsync("UpdateEmailStatus", new object[] {
+                        UpdateEmailStatusRequest}, this.UpdateEmailStatusOperationCompleted, userState);
+        }
+        
+        private void OnUpdateEmailStatusOperationCompleted(object arg) {
+            if ((this.UpdateEmailStatusCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateEmailStatusCompleted(this, new UpdateEmailStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetEmailAttachment", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetEmailAttachmentResult", Namespace="http://api.exigo.com/")]
+        public GetEmailAttachmentResponse GetEmailAttachment([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetEmailAttachmentRequest GetEmailAttachmentRequest) {
+            object[] results = this.Invoke("GetEmailAttachment", new object[] {
+                        GetEmailAttachmentRequest});
+            return ((GetEmailAttachmentResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetEmailAttachmentAsync(GetEmailAttachmentRequest GetEmailAttachmentRequest) {
+            this.GetEmailAttachmentAsync(GetEmailAttachmentRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetEmailAttachmentAsync(GetEmailAttachmentRequest GetEmailAttachmentRequest, object userState) {
+            if ((this.GetEmailAttachmentOperationCompleted == null)) {
+                this.GetEmailAttachmentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetEmailAttachmentOperationCompleted);
+            }
+            this.InvokeAsync("GetEmailAttachment", new object[] {
+                        GetEmailAttachmentRequest}, this.GetEmailAttachmentOperationCompleted, userState);
+        }
+        
+        private void OnGetEmailAttachmentOperationCompleted(object arg) {
+            if ((this.GetEmailAttachmentCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetEmailAttachmentCompleted(this, new GetEmailAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/DeleteEmail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DeleteEmailResult", Namespace="http://api.exigo.com/")]
+        public DeleteEmailResponse DeleteEmail([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] DeleteEmailRequest DeleteEmailRequest) {
+            object[] results = this.Invoke("DeleteEmail", new object[] {
+                        DeleteEmailRequest});
+            return ((DeleteEmailResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteEmailAsync(DeleteEmailRequest DeleteEmailRequest) {
+            this.DeleteEmailAsync(DeleteEmailRequest, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteEmailAsync(DeleteEmailRequest DeleteEmailRequest, object userState) {
+            if ((this.DeleteEmailOperationCompleted == null)) {
+                this.DeleteEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteEmailOperationCompleted);
+            }
+            this.InvokeAsync("DeleteEmail", new object[] {
+                        DeleteEmailRequest}, this.DeleteEmailOperationCompleted, userState);
+        }
+        
+        private void OnDeleteEmailOperationCompleted(object arg) {
+            if ((this.DeleteEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteEmailCompleted(this, new DeleteEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateEmailTemplate", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreateEmailTemplateResult", Namespace="http://api.exigo.com/")]
+        public CreateEmailTemplateResponse CreateEmailTemplate([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreateEmailTemplateRequest CreateEmailTemplateRequest) {
+            object[] results = this.Invoke("CreateEmailTemplate", new object[] {
+                        CreateEmailTemplateRequest});
+            return ((CreateEmailTemplateResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateEmailTemplateAsync(CreateEmailTemplateRequest CreateEmailTemplateRequest) {
+            this.CreateEmailTemplateAsync(CreateEmailTemplateRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreateEmailTemplateAsync(CreateEmailTemplateRequest CreateEmailTemplateRequest, object userState) {
+            if ((this.CreateEmailTemplateOperationCompleted == null)) {
+                this.CreateEmailTemplateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateEmailTemplateOperationCompleted);
+            }
+            this.InvokeAsync("CreateEmailTemplate", new object[] {
+                        CreateEmailTemplateRequest}, this.CreateEmailTemplateOperationCompleted, userState);
+        }
+        
+        private void OnCreateEmailTemplateOperationCompleted(object arg) {
+            if ((this.CreateEmailTemplateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateEmailTemplateCompleted(this, new CreateEmailTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/UpdateEmailTemplate", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("UpdateEmailTemplateResult", Namespace="http://api.exigo.com/")]
+        public UpdateEmailTemplateResponse UpdateEmailTemplate([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] UpdateEmailTemplateRequest UpdateEmailTemplateRequest) {
+            object[] results = this.Invoke("UpdateEmailTemplate", new object[] {
+                        UpdateEmailTemplateRequest});
+            return ((UpdateEmailTemplateResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateEmailTemplateAsync(UpdateEmailTemplateRequest UpdateEmailTemplateRequest) {
+            this.UpdateEmailTemplateAsync(UpdateEmailTemplateRequest, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateEmailTemplateAsync(UpdateEmailTemplateRequest UpdateEmailTemplateRequest, object userState) {
+            if ((this.UpdateEmailTemplateOperationCompleted == null)) {
+                this.UpdateEmailTemplateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateEmailTemplateOperationCompleted);
+            }
+            this.InvokeAsync("UpdateEmailTemplate", new object[] {
+                        UpdateEmailTemplateRequest}, this.UpdateEmailTemplateOperationCompleted, userState);
+        }
+        
+        private void OnUpdateEmailTemplateOperationCompleted(object arg) {
+            if ((this.UpdateEmailTemplateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateEmailTemplateCompleted(this, new UpdateEmailTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/DeleteEmailTemplate", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DeleteEmailTemplateResult", Namespace="http://api.exigo.com/")]
+        public DeleteEmailTemplateResponse DeleteEmailTemplate([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] DeleteEmailTemplateRequest DeleteEmailTemplateRequest) {
+            object[] results = this.Invoke("DeleteEmailTemplate", new object[] {
+                        DeleteEmailTemplateRequest});
+            return ((DeleteEmailTemplateResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteEmailTemplateAsync(DeleteEmailTemplateRequest DeleteEmailTemplateRequest) {
+            this.DeleteEmailTemplateAsync(DeleteEmailTemplateRequest, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteEmailTemplateAsync(DeleteEmailTemplateRequest DeleteEmailTemplateRequest, object userState) {
+            if ((this.DeleteEmailTemplateOperationCompleted == null)) {
+                this.DeleteEmailTemplateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteEmailTemplateOperationCompleted);
+            }
+            this.InvokeAsync("DeleteEmailTemplate", new object[] {
+                        DeleteEmailTemplateRequest}, this.DeleteEmailTemplateOperationCompleted, userState);
+        }
+        
+        private void OnDeleteEmailTemplateOperationCompleted(object arg) {
+            if ((this.DeleteEmailTemplateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteEmailTemplateCompleted(this, new DeleteEmailTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/EnsureMailFolders", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("EnsureMailFoldersResult", Namespace="http://api.exigo.com/")]
+        public EnsureMailFoldersResponse EnsureMailFolders([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] EnsureMailFoldersRequest EnsureMailFoldersRequest) {
+            object[] results = this.Invoke("EnsureMailFolders", new object[] {
+                        EnsureMailFoldersRequest});
+            return ((EnsureMailFoldersResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void EnsureMailFoldersAsync(EnsureMailFoldersRequest EnsureMailFoldersRequest) {
+            this.EnsureMailFoldersAsync(EnsureMailFoldersRequest, null);
+        }
+        
+        /// <remarks/>
+        public void EnsureMailFoldersAsync(EnsureMailFoldersRequest EnsureMailFoldersRequest, object userState) {
+            if ((this.EnsureMailFoldersOperationCompleted == null)) {
+                this.EnsureMailFoldersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEnsureMailFoldersOperationCompleted);
+            }
+            this.InvokeAsync("EnsureMailFolders", new object[] {
+                        EnsureMailFoldersRequest}, this.EnsureMailFoldersOperationCompleted, userState);
+        }
+        
+        private void OnEnsureMailFoldersOperationCompleted(object arg) {
+            if ((this.EnsureMailFoldersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EnsureMailFoldersCompleted(this, new EnsureMailFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateMailFolder", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreateMailFolderResult", Namespace="http://api.exigo.com/")]
+        public CreateMailFolderResponse CreateMailFolder([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreateMailFolderRequest CreateMailFolderRequest) {
+            object[] results = this.Invoke("CreateMailFolder", new object[] {
+                        CreateMailFolderRequest});
+            return ((CreateMailFolderResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateMailFolderAsync(CreateMailFolderRequest CreateMailFolderRequest) {
+            this.CreateMailFolderAsync(CreateMailFolderRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreateMailFolderAsync(CreateMailFolderRequest CreateMailFolderRequest, object userState) {
+            if ((this.CreateMailFolderOperationCompleted == null)) {
+                this.CreateMailFolderOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateMailFolderOperationCompleted);
+            }
+            this.InvokeAsync("CreateMailFolder", new object[] {
+                        CreateMailFolderRequest}, this.CreateMailFolderOperationCompleted, userState);
+        }
+        
+        private void OnCreateMailFolderOperationCompleted(object arg) {
+            if ((this.CreateMailFolderCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateMailFolderCompleted(this, new CreateMailFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/UpdateMailFolder", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("UpdateMailFolderResult", Namespace="http://api.exigo.com/")]
+        public UpdateMailFolderResponse UpdateMailFolder([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] UpdateMailFolderRequest UpdateMailFolderRequest) {
+            object[] results = this.Invoke("UpdateMailFolder", new object[] {
+                        UpdateMailFolderRequest});
+            return ((UpdateMailFolderResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateMailFolderAsync(UpdateMailFolderRequest UpdateMailFolderRequest) {
+            this.UpdateMailFolderAsync(UpdateMailFolderRequest, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateMailFolderAsync(UpdateMailFolderRequest UpdateMailFolderRequest, object userState) {
+            if ((this.UpdateMailFolderOperationCompleted == null)) {
+                this.UpdateMailFolderOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateMailFolderOperationCompleted);
+            }
+            this.InvokeAsync("UpdateMailFolder", new object[] {
+                        UpdateMailFolderRequest}, this.UpdateMailFolderOperationCompleted, userState);
+        }
+        
+        private void OnUpdateMailFolderOperationCompleted(object arg) {
+            if ((this.UpdateMailFolderCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateMailFolderCompleted(this, new UpdateMailFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/DeleteMailFolder", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DeleteMailFolderResult", Namespace="http://api.exigo.com/")]
+        public DeleteMailFolderResponse DeleteMailFolder([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] DeleteMailFolderRequest DeleteMailFolderRequest) {
+            object[] results = this.Invoke("DeleteMailFolder", new object[] {
+                        DeleteMailFolderRequest});
+            return ((DeleteMailFolderResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteMailFolderAsync(DeleteMailFolderRequest DeleteMailFolderRequest) {
+            this.DeleteMailFolderAsync(DeleteMailFolderRequest, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteMailFolderAsync(DeleteMailFolderRequest DeleteMailFolderRequest, object userState) {
+            if ((this.DeleteMailFolderOperationCompleted == null)) {
+                this.DeleteMailFolderOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteMailFolderOperationCompleted);
+            }
+            this.InvokeAsync("DeleteMailFolder", new object[] {
+                        DeleteMailFolderRequest}, this.DeleteMailFolderOperationCompleted, userState);
+        }
+        
+        private void OnDeleteMailFolderOperationCompleted(object arg) {
+            if ((this.DeleteMailFolderCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteMailFolderCompleted(this, new DeleteMailFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/EmptyMailFolder", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("EmptyMailFolderResult", Namespace="http://api.exigo.com/")]
+        public EmptyMailFolderResponse EmptyMailFolder([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] EmptyMailFolderRequest EmptyMailFolderRequest) {
+            object[] results = this.Invoke("EmptyMailFolder", new object[] {
+                        EmptyMailFolderRequest});
+            return ((EmptyMailFolderResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void EmptyMailFolderAsync(EmptyMailFolderRequest EmptyMailFolderRequest) {
+            this.EmptyMailFolderAsync(EmptyMailFolderRequest, null);
+        }
+        
+        /// <remarks/>
+        public void EmptyMailFolderAsync(EmptyMailFolderRequest EmptyMailFolderRequest, object userState) {
+            if ((this.EmptyMailFolderOperationCompleted == null)) {
+                this.EmptyMailFolderOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEmptyMailFolderOperationCompleted);
+            }
+            this.InvokeAsync("EmptyMailFolder", new object[] {
+                        EmptyMailFolderRequest}, this.EmptyMailFolderOperationCompleted, userState);
+        }
+        
+        private void OnEmptyMailFolderOperationCompleted(object arg) {
+            if ((this.EmptyMailFolderCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EmptyMailFolderCompleted(this, new EmptyMailFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomerNotes", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetCustomerNotesResult", Namespace="http://api.exigo.com/")]
         public GetCustomerNotesResponse GetCustomerNotes([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomerNotesRequest GetCustomerNotesRequest) {

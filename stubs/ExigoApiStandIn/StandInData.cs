@@ -22,4 +22,27 @@ namespace ExigoApiStandIn {
     public class StandInCustomer : CustomerResponse {
         public string Notes { get; set; }
     }
+
+    // What the mail calls create; kept in memory only.
+    public class StandInMailFolder {
+        public int MailFolderID { get; set; }
+        public int CustomerID { get; set; }
+        public string FolderName { get; set; }
+        public MailForderType? Type { get; set; }
+    }
+
+    public class StandInMail {
+        public int MailID { get; set; }
+        public int CustomerID { get; set; }
+        public int MailFolderID { get; set; }
+        public MailStatusType Status { get; set; }
+        public List<EmailAttachment> Attachments { get; } = new List<EmailAttachment>();
+    }
+
+    public class StandInEmailTemplate {
+        public int TemplateID { get; set; }
+        public int CustomerID { get; set; }
+        public string Description { get; set; }
+        public string Content { get; set; }
+    }
 }
