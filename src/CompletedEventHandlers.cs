@@ -85,7 +85,7 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void SetImageFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void CreateCustomerFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CreateCustomerFileCompletedEventHandler(object sender, CreateCustomerFileCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void CreateCustomerInquiryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -163,7 +163,7 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void GetSandboxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetCustomersCompletedEventHandler(object sender, GetCustomersCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void GetFileContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -211,22 +211,22 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void AdjustInventoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetCustomerSiteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetCustomerSiteCompletedEventHandler(object sender, GetCustomerSiteCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetCustomerExtendedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetCustomerExtendedCompletedEventHandler(object sender, GetCustomerExtendedCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void CreateCustomerExtendedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CreateCustomerExtendedCompletedEventHandler(object sender, CreateCustomerExtendedCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void UpdateCustomerExtendedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void UpdateCustomerExtendedCompletedEventHandler(object sender, UpdateCustomerExtendedCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void DeleteCustomerExtendedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void DeleteCustomerExtendedCompletedEventHandler(object sender, DeleteCustomerExtendedCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetCustomerBillingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetCustomerBillingCompletedEventHandler(object sender, GetCustomerBillingCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void CalculateOrderCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);

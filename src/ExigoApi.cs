@@ -1161,6 +1161,254 @@ namespace Shopify_ItemSync.com.exigo.api {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomerSocialNetworks", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetCustomerSocialNetworksResult", Namespace="http://api.exigo.com/")]
+        public GetCustomerSocialNetworksResponse GetCustomerSocialNetworks([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomerSocialNetworksRequest GetCustomerSocialNetworksRequest) {
+            object[] results = this.Invoke("GetCustomerSocialNetworks", new object[] {
+                        GetCustomerSocialNetworksRequest});
+            return ((GetCustomerSocialNetworksResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCustomerSocialNetworksAsync(GetCustomerSocialNetworksRequest GetCustomerSocialNetworksRequest) {
+            this.GetCustomerSocialNetworksAsync(GetCustomerSocialNetworksRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetCustomerSocialNetworksAsync(GetCustomerSocialNetworksRequest GetCustomerSocialNetworksRequest, object userState) {
+            if ((this.GetCustomerSocialNetworksOperationCompleted == null)) {
+                this.GetCustomerSocialNetworksOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCustomerSocialNetworksOperationCompleted);
+            }
+            this.InvokeAsync("GetCustomerSocialNetworks", new object[] {
+                        GetCustomerSocialNetworksRequest}, this.GetCustomerSocialNetworksOperationCompleted, userState);
+        }
+        
+        private void OnGetCustomerSocialNetworksOperationCompleted(object arg) {
+            if ((this.GetCustomerSocialNetworksCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCustomerSocialNetworksCompleted(this, new GetCustomerSocialNetworksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomerLeadSocialNetworks", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetCustomerLeadSocialNetworksResult", Namespace="http://api.exigo.com/")]
+        public GetCustomerLeadSocialNetworksResponse GetCustomerLeadSocialNetworks([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomerLeadSocialNetworksRequest GetCustomerLeadSocialNetworksRequest) {
+            object[] results = this.Invoke("GetCustomerLeadSocialNetworks", new object[] {
+                        GetCustomerLeadSocialNetworksRequest});
+            return ((GetCustomerLeadSocialNetworksResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCustomerLeadSocialNetworksAsync(GetCustomerLeadSocialNetworksRequest GetCustomerLeadSocialNetworksRequest) {
+            this.GetCustomerLeadSocialNetworksAsync(GetCustomerLeadSocialNetworksRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetCustomerLeadSocialNetworksAsync(GetCustomerLeadSocialNetworksRequest GetCustomerLeadSocialNetworksRequest, object userState) {
+            if ((this.GetCustomerLeadSocialNetworksOperationCompleted == null)) {
+                this.GetCustomerLeadSocialNetworksOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCustomerLeadSocialNetworksOperationCompleted);
+            }
+            this.InvokeAsync("GetCustomerLeadSocialNetworks", new object[] {
+                        GetCustomerLeadSocialNetworksRequest}, this.GetCustomerLeadSocialNetworksOperationCompleted, userState);
+        }
+        
+        private void OnGetCustomerLeadSocialNetworksOperationCompleted(object arg) {
+            if ((this.GetCustomerLeadSocialNetworksCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCustomerLeadSocialNetworksCompleted(this, new GetCustomerLeadSocialNetworksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/SetCustomerSocialNetworks", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("SetCustomerSocialNetworksResult", Namespace="http://api.exigo.com/")]
+        public SetCustomerSocialNetworksResponse SetCustomerSocialNetworks([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] SetCustomerSocialNetworksRequest SetCustomerSocialNetworksRequest) {
+            object[] results = this.Invoke("SetCustomerSocialNetworks", new object[] {
+                        SetCustomerSocialNetworksRequest});
+            return ((SetCustomerSocialNetworksResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetCustomerSocialNetworksAsync(SetCustomerSocialNetworksRequest SetCustomerSocialNetworksRequest) {
+            this.SetCustomerSocialNetworksAsync(SetCustomerSocialNetworksRequest, null);
+        }
+        
+        /// <remarks/>
+        public void SetCustomerSocialNetworksAsync(SetCustomerSocialNetworksRequest SetCustomerSocialNetworksRequest, object userState) {
+            if ((this.SetCustomerSocialNetworksOperationCompleted == null)) {
+                this.SetCustomerSocialNetworksOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetCustomerSocialNetworksOperationCompleted);
+            }
+            this.InvokeAsync("SetCustomerSocialNetworks", new object[] {
+                        SetCustomerSocialNetworksRequest}, this.SetCustomerSocialNetworksOperationCompleted, userState);
+        }
+        
+        private void OnSetCustomerSocialNetworksOperationCompleted(object arg) {
+            if ((this.SetCustomerSocialNetworksCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetCustomerSocialNetworksCompleted(this, new SetCustomerSocialNetworksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/SetCustomerLeadSocialNetworks", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("SetCustomerLeadSocialNetworksResult", Namespace="http://api.exigo.com/")]
+        public SetCustomerLeadSocialNetworksResponse SetCustomerLeadSocialNetworks([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] SetCustomerLeadSocialNetworksRequest SetCustomerLeadSocialNetworksRequest) {
+            object[] results = this.Invoke("SetCustomerLeadSocialNetworks", new object[] {
+                        SetCustomerLeadSocialNetworksRequest});
+            return ((SetCustomerLeadSocialNetworksResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetCustomerLeadSocialNetworksAsync(SetCustomerLeadSocialNetworksRequest SetCustomerLeadSocialNetworksRequest) {
+            this.SetCustomerLeadSocialNetworksAsync(SetCustomerLeadSocialNetworksRequest, null);
+        }
+        
+        /// <remarks/>
+        public void SetCustomerLeadSocialNetworksAsync(SetCustomerLeadSocialNetworksRequest SetCustomerLeadSocialNetworksRequest, object userState) {
+            if ((this.SetCustomerLeadSocialNetworksOperationCompleted == null)) {
+                this.SetCustomerLeadSocialNetworksOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetCustomerLeadSocialNetworksOperationCompleted);
+            }
+            this.InvokeAsync("SetCustomerLeadSocialNetworks", new object[] {
+                        SetCustomerLeadSocialNetworksRequest}, this.SetCustomerLeadSocialNetworksOperationCompleted, userState);
+        }
+        
+        private void OnSetCustomerLeadSocialNetworksOperationCompleted(object arg) {
+            if ((this.SetCustomerLeadSocialNetworksCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetCustomerLeadSocialNetworksCompleted(this, new SetCustomerLeadSocialNetworksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateCustomerWallItem", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreateCustomerWallItemResult", Namespace="http://api.exigo.com/")]
+        public CreateCustomerWallItemResponse CreateCustomerWallItem([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreateCustomerWallItemRequest CreateCustomerWallItemRequest) {
+            object[] results = this.Invoke("CreateCustomerWallItem", new object[] {
+                        CreateCustomerWallItemRequest});
+            return ((CreateCustomerWallItemResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateCustomerWallItemAsync(CreateCustomerWallItemRequest CreateCustomerWallItemRequest) {
+            this.CreateCustomerWallItemAsync(CreateCustomerWallItemRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreateCustomerWallItemAsync(CreateCustomerWallItemRequest CreateCustomerWallItemRequest, object userState) {
+            if ((this.CreateCustomerWallItemOperationCompleted == null)) {
+                this.CreateCustomerWallItemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateCustomerWallItemOperationCompleted);
+            }
+            this.InvokeAsync("CreateCustomerWallItem", new object[] {
+                        CreateCustomerWallItemRequest}, this.CreateCustomerWallItemOperationCompleted, userState);
+        }
+        
+        private void OnCreateCustomerWallItemOperationCompleted(object arg) {
+            if ((this.CreateCustomerWallItemCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateCustomerWallItemCompleted(this, new CreateCustomerWallItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/DeleteCustomerWallItem", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DeleteCustomerWallItemResult", Namespace="http://api.exigo.com/")]
+        public DeleteCustomerWallItemResponse DeleteCustomerWallItem([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] DeleteCustomerWallItemRequest DeleteCustomerWallItemRequest) {
+            object[] results = this.Invoke("DeleteCustomerWallItem", new object[] {
+                        DeleteCustomerWallItemRequest});
+            return ((DeleteCustomerWallItemResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteCustomerWallItemAsync(DeleteCustomerWallItemRequest DeleteCustomerWallItemRequest) {
+            this.DeleteCustomerWallItemAsync(DeleteCustomerWallItemRequest, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteCustomerWallItemAsync(DeleteCustomerWallItemRequest DeleteCustomerWallItemRequest, object userState) {
+            if ((this.DeleteCustomerWallItemOperationCompleted == null)) {
+                this.DeleteCustomerWallItemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteCustomerWallItemOperationCompleted);
+            }
+            this.InvokeAsync("DeleteCustomerWallItem", new object[] {
+                        DeleteCustomerWallItemRequest}, this.DeleteCustomerWallItemOperationCompleted, userState);
+        }
+        
+        private void OnDeleteCustomerWallItemOperationCompleted(object arg) {
+            if ((this.DeleteCustomerWallItemCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteCustomerWallItemCompleted(this, new DeleteCustomerWallItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateCustomerFile", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreateCustomerFileResult", Namespace="http://api.exigo.com/")]
+        public CreateCustomerFileResponse CreateCustomerFile([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreateCustomerFileRequest CreateCustomerFileRequest) {
+            object[] results = this.Invoke("CreateCustomerFile", new object[] {
+                        CreateCustomerFileRequest});
+            return ((CreateCustomerFileResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateCustomerFileAsync(CreateCustomerFileRequest CreateCustomerFileRequest) {
+            this.CreateCustomerFileAsync(CreateCustomerFileRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreateCustomerFileAsync(CreateCustomerFileRequest CreateCustomerFileRequest, object userState) {
+            if ((this.CreateCustomerFileOperationCompleted == null)) {
+                this.CreateCustomerFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateCustomerFileOperationCompleted);
+            }
+            this.InvokeAsync("CreateCustomerFile", new object[] {
+                        CreateCustomerFileRequest}, this.CreateCustomerFileOperationCompleted, userState);
+        }
+        
+        private void OnCreateCustomerFileOperationCompleted(object arg) {
+            if ((this.CreateCustomerFileCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateCustomerFileCompleted(this, new CreateCustomerFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomers", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetCustomersResult", Namespace="http://api.exigo.com/")]
+        public GetCustomersResponse GetCustomers([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomersRequest GetCustomersRequest) {
+            object[] results = this.Invoke("GetCustomers", new object[] {
+                        GetCustomersRequest});
+            return ((GetCustomersResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCustomersAsync(GetCustomersRequest GetCustomersRequest) {
+            this.GetCustomersAsync(GetCustomersRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetCustomersAsync(GetCustomersRequest GetCustomersRequest, object userState) {
+            if ((this.GetCustomersOperationCompleted == null)) {
+                this.GetCustomersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCustomersOperationCompleted);
+            }
+            this.InvokeAsync("GetCustomers", new object[] {
+                        GetCustomersRequest}, this.GetCustomersOperationCompleted, userState);
+        }
+        
+        private void OnGetCustomersOperationCompleted(object arg) {
+            if ((this.GetCustomersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCustomersCompleted(this, new GetCustomersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomerNotes", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetCustomerNotesResult", Namespace="http://api.exigo.com/")]
         public GetCustomerNotesResponse GetCustomerNotes([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomerNotesRequest GetCustomerNotesRequest) {
@@ -1218,6 +1466,192 @@ namespace Shopify_ItemSync.com.exigo.api {
             if ((this.AppendCustomerNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.AppendCustomerNotesCompleted(this, new AppendCustomerNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomerSite", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetCustomerSiteResult", Namespace="http://api.exigo.com/")]
+        public GetCustomerSiteResponse GetCustomerSite([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomerSiteRequest GetCustomerSiteRequest) {
+            object[] results = this.Invoke("GetCustomerSite", new object[] {
+                        GetCustomerSiteRequest});
+            return ((GetCustomerSiteResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCustomerSiteAsync(GetCustomerSiteRequest GetCustomerSiteRequest) {
+            this.GetCustomerSiteAsync(GetCustomerSiteRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetCustomerSiteAsync(GetCustomerSiteRequest GetCustomerSiteRequest, object userState) {
+            if ((this.GetCustomerSiteOperationCompleted == null)) {
+                this.GetCustomerSiteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCustomerSiteOperationCompleted);
+            }
+            this.InvokeAsync("GetCustomerSite", new object[] {
+                        GetCustomerSiteRequest}, this.GetCustomerSiteOperationCompleted, userState);
+        }
+        
+        private void OnGetCustomerSiteOperationCompleted(object arg) {
+            if ((this.GetCustomerSiteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCustomerSiteCompleted(this, new GetCustomerSiteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomerExtended", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetCustomerExtendedResult", Namespace="http://api.exigo.com/")]
+        public GetCustomerExtendedResponse GetCustomerExtended([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomerExtendedRequest GetCustomerExtendedRequest) {
+            object[] results = this.Invoke("GetCustomerExtended", new object[] {
+                        GetCustomerExtendedRequest});
+            return ((GetCustomerExtendedResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCustomerExtendedAsync(GetCustomerExtendedRequest GetCustomerExtendedRequest) {
+            this.GetCustomerExtendedAsync(GetCustomerExtendedRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetCustomerExtendedAsync(GetCustomerExtendedRequest GetCustomerExtendedRequest, object userState) {
+            if ((this.GetCustomerExtendedOperationCompleted == null)) {
+                this.GetCustomerExtendedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCustomerExtendedOperationCompleted);
+            }
+            this.InvokeAsync("GetCustomerExtended", new object[] {
+                        GetCustomerExtendedRequest}, this.GetCustomerExtendedOperationCompleted, userState);
+        }
+        
+        private void OnGetCustomerExtendedOperationCompleted(object arg) {
+            if ((this.GetCustomerExtendedCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCustomerExtendedCompleted(this, new GetCustomerExtendedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateCustomerExtended", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreateCustomerExtendedResult", Namespace="http://api.exigo.com/")]
+        public CreateCustomerExtendedResponse CreateCustomerExtended([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreateCustomerExtendedRequest CreateCustomerExtendedRequest) {
+            object[] results = this.Invoke("CreateCustomerExtended", new object[] {
+                        CreateCustomerExtendedRequest});
+            return ((CreateCustomerExtendedResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateCustomerExtendedAsync(CreateCustomerExtendedRequest CreateCustomerExtendedRequest) {
+            this.CreateCustomerExtendedAsync(CreateCustomerExtendedRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreateCustomerExtendedAsync(CreateCustomerExtendedRequest CreateCustomerExtendedRequest, object userState) {
+            if ((this.CreateCustomerExtendedOperationCompleted == null)) {
+                this.CreateCustomerExtendedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateCustomerExtendedOperationCompleted);
+            }
+            this.InvokeAsync("CreateCustomerExtended", new object[] {
+                        CreateCustomerExtendedRequest}, this.CreateCustomerExtendedOperationCompleted, userState);
+        }
+        
+        private void OnCreateCustomerExtendedOperationCompleted(object arg) {
+            if ((this.CreateCustomerExtendedCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateCustomerExtendedCompleted(this, new CreateCustomerExtendedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/UpdateCustomerExtended", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("UpdateCustomerExtendedResult", Namespace="http://api.exigo.com/")]
+        public UpdateCustomerExtendedResponse UpdateCustomerExtended([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] UpdateCustomerExtendedRequest UpdateCustomerExtendedRequest) {
+            object[] results = this.Invoke("UpdateCustomerExtended", new object[] {
+                        UpdateCustomerExtendedRequest});
+            return ((UpdateCustomerExtendedResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateCustomerExtendedAsync(UpdateCustomerExtendedRequest UpdateCustomerExtendedRequest) {
+            this.UpdateCustomerExtendedAsync(UpdateCustomerExtendedRequest, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateCustomerExtendedAsync(UpdateCustomerExtendedRequest UpdateCustomerExtendedRequest, object userState) {
+            if ((this.UpdateCustomerExtendedOperationCompleted == null)) {
+                this.UpdateCustomerExtendedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateCustomerExtendedOperationCompleted);
+            }
+            this.InvokeAsync("UpdateCustomerExtended", new object[] {
+                        UpdateCustomerExtendedRequest}, this.UpdateCustomerExtendedOperationCompleted, userState);
+        }
+        
+        private void OnUpdateCustomerExtendedOperationCompleted(object arg) {
+            if ((this.UpdateCustomerExtendedCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateCustomerExtendedCompleted(this, new UpdateCustomerExtendedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/DeleteCustomerExtended", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DeleteCustomerExtendedResult", Namespace="http://api.exigo.com/")]
+        public DeleteCustomerExtendedResponse DeleteCustomerExtended([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] DeleteCustomerExtendedRequest DeleteCustomerExtendedRequest) {
+            object[] results = this.Invoke("DeleteCustomerExtended", new object[] {
+                        DeleteCustomerExtendedRequest});
+            return ((DeleteCustomerExtendedResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteCustomerExtendedAsync(DeleteCustomerExtendedRequest DeleteCustomerExtendedRequest) {
+            this.DeleteCustomerExtendedAsync(DeleteCustomerExtendedRequest, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteCustomerExtendedAsync(DeleteCustomerExtendedRequest DeleteCustomerExtendedRequest, object userState) {
+            if ((this.DeleteCustomerExtendedOperationCompleted == null)) {
+                this.DeleteCustomerExtendedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteCustomerExtendedOperationCompleted);
+            }
+            this.InvokeAsync("DeleteCustomerExtended", new object[] {
+                        DeleteCustomerExtendedRequest}, this.DeleteCustomerExtendedOperationCompleted, userState);
+        }
+        
+        private void OnDeleteCustomerExtendedOperationCompleted(object arg) {
+            if ((this.DeleteCustomerExtendedCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteCustomerExtendedCompleted(this, new DeleteCustomerExtendedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomerBilling", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetCustomerBillingResult", Namespace="http://api.exigo.com/")]
+        public GetCustomerBillingResponse GetCustomerBilling([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomerBillingRequest GetCustomerBillingRequest) {
+            object[] results = this.Invoke("GetCustomerBilling", new object[] {
+                        GetCustomerBillingRequest});
+            return ((GetCustomerBillingResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetCustomerBillingAsync(GetCustomerBillingRequest GetCustomerBillingRequest) {
+            this.GetCustomerBillingAsync(GetCustomerBillingRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetCustomerBillingAsync(GetCustomerBillingRequest GetCustomerBillingRequest, object userState) {
+            if ((this.GetCustomerBillingOperationCompleted == null)) {
+                this.GetCustomerBillingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCustomerBillingOperationCompleted);
+            }
+            this.InvokeAsync("GetCustomerBilling", new object[] {
+                        GetCustomerBillingRequest}, this.GetCustomerBillingOperationCompleted, userState);
+        }
+        
+        private void OnGetCustomerBillingOperationCompleted(object arg) {
+            if ((this.GetCustomerBillingCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCustomerBillingCompleted(this, new GetCustomerBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -677,4 +677,194 @@ namespace Shopify_ItemSync.com.exigo.api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
     public class AppendCustomerNotesResponse {
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetCustomersResponse {
+        private CustomerResponse[] customersField;
+        public CustomerResponse[] Customers {
+            get {
+                return this.customersField;
+            }
+            set {
+                this.customersField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetCustomerExtendedResponse {
+        private CustomerExtendedResponse[] itemsField;
+        public CustomerExtendedResponse[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class CreateCustomerExtendedResponse {
+        private int customerExtendedIDField;
+        public int CustomerExtendedID {
+            get {
+                return this.customerExtendedIDField;
+            }
+            set {
+                this.customerExtendedIDField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class UpdateCustomerExtendedResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class DeleteCustomerExtendedResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetCustomerSiteResponse {
+        private int customerIDField;
+        private string webAliasField;
+        private string firstNameField;
+        private string lastNameField;
+        private string companyField;
+        private string emailField;
+        private string phoneField;
+        public int CustomerID {
+            get {
+                return this.customerIDField;
+            }
+            set {
+                this.customerIDField = value;
+            }
+        }
+        public string WebAlias {
+            get {
+                return this.webAliasField;
+            }
+            set {
+                this.webAliasField = value;
+            }
+        }
+        public string FirstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+            }
+        }
+        public string LastName {
+            get {
+                return this.lastNameField;
+            }
+            set {
+                this.lastNameField = value;
+            }
+        }
+        public string Company {
+            get {
+                return this.companyField;
+            }
+            set {
+                this.companyField = value;
+            }
+        }
+        public string Email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        public string Phone {
+            get {
+                return this.phoneField;
+            }
+            set {
+                this.phoneField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetCustomerBillingResponse {
+        private string billingNameField;
+        private string creditCardNumberDisplayField;
+        private int expirationMonthField;
+        private int expirationYearField;
+        public string BillingName {
+            get {
+                return this.billingNameField;
+            }
+            set {
+                this.billingNameField = value;
+            }
+        }
+        public string CreditCardNumberDisplay {
+            get {
+                return this.creditCardNumberDisplayField;
+            }
+            set {
+                this.creditCardNumberDisplayField = value;
+            }
+        }
+        public int ExpirationMonth {
+            get {
+                return this.expirationMonthField;
+            }
+            set {
+                this.expirationMonthField = value;
+            }
+        }
+        public int ExpirationYear {
+            get {
+                return this.expirationYearField;
+            }
+            set {
+                this.expirationYearField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class CreateCustomerFileResponse {
+    }
 }

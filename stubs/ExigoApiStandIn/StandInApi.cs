@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Shopify_ItemSync.com.exigo.api;
 
 namespace ExigoApiStandIn {
@@ -11,6 +12,10 @@ namespace ExigoApiStandIn {
         readonly List<StandInMailFolder> folders = new List<StandInMailFolder>();
         readonly List<StandInMail> mails = new List<StandInMail>();
         readonly List<StandInEmailTemplate> templates = new List<StandInEmailTemplate>();
+        readonly Dictionary<string, List<CustomerSocialNetworkResponse>> socialNetworks = new Dictionary<string, List<CustomerSocialNetworkResponse>>();
+        readonly List<StandInWallItem> wallItems = new List<StandInWallItem>();
+        readonly List<CustomerExtendedResponse> extendedRows = new List<CustomerExtendedResponse>();
+        readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
         int lastID = 1000;
 
         public StandInApi(StandInData data) {
@@ -31,6 +36,35 @@ namespace ExigoApiStandIn {
 
         StandInCustomer Customer(int customerID) {
             return Find(this.data.Customers, c => c.CustomerID == customerID, "Customer", customerID);
+        }
+
+        // Keeps the rows whose same-named member equals each member that the request sets; members
+        // the rows lack (lists, ranges, GreaterThan..., BatchSize) are left to the caller.
+        static IEnumerable<T> Matching<T>(IEnumerable<T> rows, object request) {
+            foreach (PropertyInfo member in request.GetType().GetProperties()) {
+                object value = member.GetValue(request);
+                PropertyInfo column = typeof(T).GetProperty(member.Name);
+                if (value != null && column != null) {
+                    rows = rows.Where(row => value.Equals(column.GetValue(row)));
+                }
+            }
+            return rows;
+        }
+
+        // Copies each member that the source sets onto the row's same-named member.
+        static void CopySetMembers(object source, object row) {
+            foreach (PropertyInfo member in source.GetType().GetProperties()) {
+                object value = member.GetValue(source);
+                PropertyInfo column = row.GetType().GetProperty(member.Name);
+                if (value != null && column != null && column.CanWrite) {
+                    column.SetValue(row, value);
+                }
+            }
+        }
+
+        static IEnumerable<T> FirstBatch<T>(IEnumerable<T> rows, Func<T, int> id, int? batchSize) {
+            rows = rows.OrderBy(id);
+            return batchSize.HasValue ? rows.Take(batchSize.Value) : rows;
         }
 
         StandInMailFolder Folder(int customerID, int mailFolderID) {
@@ -156,6 +190,132 @@ namespace ExigoApiStandIn {
         public DeleteEmailTemplateResponse DeleteEmailTemplate(DeleteEmailTemplateRequest request) {
             this.templates.Remove(this.Template(request.CustomerID, request.TemplateID));
             return new DeleteEmailTemplateResponse();
+        }
+
+        List<CustomerSocialNetworkResponse> SocialNetworks(int customerID, int? customerLeadID) {
+            StandInCustomer customer = this.Customer(customerID);
+            if (customerLeadID.HasValue && !(customer.CustomerLeadIDs ?? new int[0]).Contains(customerLeadID.Value)) {
+                throw new StandInFault("Customer lead " + customerLeadID + " not found");
+            }
+            string key = customerID + "/" + customerLeadID;
+            List<CustomerSocialNetworkResponse> networks;
+            if (!this.socialNetworks.TryGetValue(key, out networks)) {
+                networks = new List<CustomerSocialNetworkResponse>();
+                this.socialNetworks[key] = networks;
+            }
+            return networks;
+        }
+
+        static void SetSocialNetworks(List<CustomerSocialNetworkResponse> networks, CustomerSocialNetworkRequest[] sent) {
+            foreach (CustomerSocialNetworkRequest network in sent ?? new CustomerSocialNetworkRequest[0]) {
+                networks.RemoveAll(n => n.SocialNetworkID == network.SocialNetworkID);
+                networks.Add(new CustomerSocialNetworkResponse { SocialNetworkID = network.SocialNetworkID, Url = network.Url });
+            }
+        }
+
+        public GetCustomerSocialNetworksResponse GetCustomerSocialNetworks(GetCustomerSocialNetworksRequest request) {
+            return new GetCustomerSocialNetworksResponse { CustomerSocialNetworks = this.SocialNetworks(request.CustomerID, null).ToArray() };
+        }
+
+        public SetCustomerSocialNetworksResponse SetCustomerSocialNetworks(SetCustomerSocialNetworksRequest request) {
+            SetSocialNetworks(this.SocialNetworks(request.CustomerID, null), request.CustomerSocialNetworks);
+            return new SetCustomerSocialNetworksResponse();
+        }
+
+        public GetCustomerLeadSocialNetworksResponse GetCustomerLeadSocialNetworks(GetCustomerLeadSocialNetworksRequest request) {
+            return new GetCustomerLeadSocialNetworksResponse { CustomerSocialNetworks = this.SocialNetworks(request.CustomerID, request.CustomerLeadID).ToArray() };
+        }
+
+        public SetCustomerLeadSocialNetworksResponse SetCustomerLeadSocialNetworks(SetCustomerLeadSocialNetworksRequest request) {
+            SetSocialNetworks(this.SocialNetworks(request.CustomerID, request.CustomerLeadID), request.CustomerSocialNetworks);
+            return new SetCustomerLeadSocialNetworksResponse();
+        }
+
+        public CreateCustomerWallItemResponse CreateCustomerWallItem(CreateCustomerWallItemRequest request) {
+            this.Customer(request.CustomerID);
+            StandInWallItem item = new StandInWallItem { WallItemID = this.NextID(), CustomerID = request.CustomerID, Text = request.Text };
+            this.wallItems.Add(item);
+            return new CreateCustomerWallItemResponse { WallItemID = item.WallItemID };
+        }
+
+        public DeleteCustomerWallItemResponse DeleteCustomerWallItem(DeleteCustomerWallItemRequest request) {
+            this.Customer(request.CustomerID);
+            this.wallItems.Remove(Find(this.wallItems, w => w.CustomerID == request.CustomerID && w.WallItemID == request.WallItemID, "Wall item", request.WallItemID));
+            return new DeleteCustomerWallItemResponse();
+        }
+
+        public GetCustomersResponse GetCustomers(GetCustomersRequest request) {
+            IEnumerable<StandInCustomer> customers = Matching(this.data.Customers, request).Where(c =>
+                (request.CustomerTypes == null || request.CustomerTypes.Contains(c.CustomerType))
+                && (request.CustomerStatuses == null || request.CustomerStatuses.Contains(c.CustomerStatus))
+                && (!request.CreatedDateStart.HasValue || c.CreatedDate >= request.CreatedDateStart)
+                && (!request.CreatedDateEnd.HasValue || c.CreatedDate <= request.CreatedDateEnd)
+                && (!request.GreaterThanCustomerID.HasValue || c.CustomerID > request.GreaterThanCustomerID)
+                && (!request.GreaterThanModifiedDate.HasValue || c.ModifiedDate > request.GreaterThanModifiedDate));
+            return new GetCustomersResponse { Customers = FirstBatch(customers, c => c.CustomerID, request.BatchSize).Select(c => {
+                CustomerResponse customer = new CustomerResponse();
+                CopySetMembers(c, customer);
+                return customer;
+            }).ToArray() };
+        }
+
+        CustomerExtendedResponse ExtendedRow(int customerID, int extendedGroupID, int customerExtendedID) {
+            this.Customer(customerID);
+            return Find(this.extendedRows, r => r.CustomerID == customerID && r.ExtendedGroupID == extendedGroupID && r.CustomerExtendedID == customerExtendedID, "Customer extended row", customerExtendedID);
+        }
+
+        public GetCustomerExtendedResponse GetCustomerExtended(GetCustomerExtendedRequest request) {
+            IEnumerable<CustomerExtendedResponse> rows = Matching(this.extendedRows, request).Where(r =>
+                (!request.GreaterThanCustomerExtendedID.HasValue || r.CustomerExtendedID > request.GreaterThanCustomerExtendedID)
+                && (!request.GreaterThanModifiedDate.HasValue || r.ModifiedDate > request.GreaterThanModifiedDate));
+            return new GetCustomerExtendedResponse { Items = FirstBatch(rows, r => r.CustomerExtendedID, request.BatchSize).ToArray() };
+        }
+
+        public CreateCustomerExtendedResponse CreateCustomerExtended(CreateCustomerExtendedRequest request) {
+            this.Customer(request.CustomerID);
+            CustomerExtendedResponse row = new CustomerExtendedResponse { CustomerExtendedID = this.NextID(), ModifiedDate = DateTime.Now };
+            CopySetMembers(request, row);
+            this.extendedRows.Add(row);
+            return new CreateCustomerExtendedResponse { CustomerExtendedID = row.CustomerExtendedID };
+        }
+
+        public UpdateCustomerExtendedResponse UpdateCustomerExtended(UpdateCustomerExtendedRequest request) {
+            CustomerExtendedResponse row = this.ExtendedRow(request.CustomerID, request.ExtendedGroupID, request.CustomerExtendedID);
+            CopySetMembers(request, row);
+            row.ModifiedDate = DateTime.Now;
+            return new UpdateCustomerExtendedResponse();
+        }
+
+        public DeleteCustomerExtendedResponse DeleteCustomerExtended(DeleteCustomerExtendedRequest request) {
+            this.extendedRows.Remove(this.ExtendedRow(request.CustomerID, request.ExtendedGroupID, request.CustomerExtendedID));
+            return new DeleteCustomerExtendedResponse();
+        }
+
+        public GetCustomerSiteResponse GetCustomerSite(GetCustomerSiteRequest request) {
+            StandInCustomer customer = string.IsNullOrEmpty(request.WebAlias)
+                ? this.Customer(request.CustomerID ?? 0)
+                : this.data.Customers.FirstOrDefault(c => c.WebAlias == request.WebAlias);
+            if (customer == null) {
+                throw new StandInFault("Web alias " + request.WebAlias + " not found");
+            }
+            return new GetCustomerSiteResponse { CustomerID = customer.CustomerID, WebAlias = customer.WebAlias, FirstName = customer.FirstName, LastName = customer.LastName, Company = customer.Company, Email = customer.Email, Phone = customer.Phone };
+        }
+
+        public GetCustomerBillingResponse GetCustomerBilling(GetCustomerBillingRequest request) {
+            StandInCustomer customer = this.Customer(request.CustomerID);
+            string number = customer.CreditCardNumber ?? "";
+            string display = number.Length > 4 ? new string('*', number.Length - 4) + number.Substring(number.Length - 4) : number;
+            return new GetCustomerBillingResponse { BillingName = customer.BillingName, CreditCardNumberDisplay = display, ExpirationMonth = customer.ExpirationMonth, ExpirationYear = customer.ExpirationYear };
+        }
+
+        public CreateCustomerFileResponse CreateCustomerFile(CreateCustomerFileRequest request) {
+            this.Customer(request.CustomerID);
+            string key = request.CustomerID + "/" + request.FileName;
+            if (this.files.ContainsKey(key) && !request.OverwriteExistingFile) {
+                throw new StandInFault("File " + request.FileName + " already exists");
+            }
+            this.files[key] = request.FileData;
+            return new CreateCustomerFileResponse();
         }
     }
 }

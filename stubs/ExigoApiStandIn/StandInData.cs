@@ -21,6 +21,12 @@ namespace ExigoApiStandIn {
     [XmlType(Namespace = StandInServer.Ns)]
     public class StandInCustomer : CustomerResponse {
         public string Notes { get; set; }
+        public string WebAlias { get; set; }
+        public string BillingName { get; set; }
+        public string CreditCardNumber { get; set; }
+        public int ExpirationMonth { get; set; }
+        public int ExpirationYear { get; set; }
+        public int[] CustomerLeadIDs { get; set; }
     }
 
     // What the mail calls create; kept in memory only.
@@ -44,5 +50,11 @@ namespace ExigoApiStandIn {
         public int CustomerID { get; set; }
         public string Description { get; set; }
         public string Content { get; set; }
+    }
+
+    public class StandInWallItem {
+        public int WallItemID { get; set; }
+        public int CustomerID { get; set; }
+        public string Text { get; set; }
     }
 }

@@ -50,9 +50,7 @@ namespace ExigoApiStandIn {
 
         void Handle(HttpListenerContext context) {
             string op = "?";
-            MethodInfo method = null;
-            object result = null;
-            string fault = null;
+            byte[] answer;
             try {
                 XmlDocument envelope = new XmlDocument();
                 envelope.Load(context.Request.InputStream);
@@ -66,41 +64,47 @@ namespace ExigoApiStandIn {
                         || Text(header, "Password", names) != this.password || Text(header, "Company", names) != this.company) {
                     throw new StandInFault("Invalid credentials");
                 }
-                method = typeof(StandInApi).GetMethod(op, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                MethodInfo method = typeof(StandInApi).GetMethod(op, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
                 if (method == null) {
                     throw new StandInFault("Unknown operation " + body.LocalName);
                 }
                 object request = this.Serializer(op + "Request", method.GetParameters()[0].ParameterType).Deserialize(new XmlNodeReader(body));
+                object result;
                 try {
                     result = method.Invoke(this.api, new object[] { request });
                 } catch (TargetInvocationException e) {
                     throw e.InnerException;
                 }
+                answer = Envelope(writer => this.Serializer(op + "Result", method.ReturnType).Serialize(writer, result));
+                context.Response.StatusCode = 200;
+                Console.WriteLine(op + ": ok");
             } catch (Exception e) {
-                fault = e.Message;
+                answer = Envelope(writer => {
+                    writer.WriteStartElement("Fault", SoapNs);
+                    writer.WriteElementString("faultcode", "soap:Server");
+                    writer.WriteElementString("faultstring", e.Message);
+                    writer.WriteElementString("detail", "");
+                    writer.WriteEndElement();
+                });
+                context.Response.StatusCode = 500;
+                Console.WriteLine(op + ": fault: " + e.Message);
             }
-            Console.WriteLine(op + ": " + (fault == null ? "ok" : "fault: " + fault));
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentLength64 = answer.Length;
+            context.Response.OutputStream.Write(answer, 0, answer.Length);
+            context.Response.Close();
+        }
+
+        static byte[] Envelope(Action<XmlWriter> writeBody) {
             MemoryStream buffer = new MemoryStream();
             using (XmlWriter writer = XmlWriter.Create(buffer, new XmlWriterSettings { Encoding = new UTF8Encoding(false) })) {
                 writer.WriteStartElement("soap", "Envelope", SoapNs);
                 writer.WriteStartElement("Body", SoapNs);
-                if (fault == null) {
-                    this.Serializer(op + "Result", method.ReturnType).Serialize(writer, result);
-                } else {
-                    writer.WriteStartElement("Fault", SoapNs);
-                    writer.WriteElementString("faultcode", "soap:Server");
-                    writer.WriteElementString("faultstring", fault);
-                    writer.WriteElementString("detail", "");
-                    writer.WriteEndElement();
-                }
+                writeBody(writer);
                 writer.WriteEndElement();
                 writer.WriteEndElement();
             }
-            context.Response.StatusCode = fault == null ? 200 : 500;
-            context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.ContentLength64 = buffer.Length;
-            context.Response.OutputStream.Write(buffer.ToArray(), 0, (int)buffer.Length);
-            context.Response.Close();
+            return buffer.ToArray();
         }
 
         static string Text(XmlNode parent, string name, XmlNamespaceManager names) {
