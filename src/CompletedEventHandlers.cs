@@ -157,10 +157,10 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void StopSandboxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void RefreshSandboxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void RefreshSandboxCompletedEventHandler(object sender, RefreshSandboxCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetSandboxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetSandboxCompletedEventHandler(object sender, GetSandboxCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void GetCustomersCompletedEventHandler(object sender, GetCustomersCompletedEventArgs e);
@@ -172,7 +172,7 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void GetFilesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void CreateWarehouseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CreateWarehouseCompletedEventHandler(object sender, CreateWarehouseCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void SetItemKitMembersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -187,28 +187,28 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void AppendCustomerNotesCompletedEventHandler(object sender, AppendCustomerNotesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetVolumesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetVolumesCompletedEventHandler(object sender, GetVolumesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetRealTimeCommissionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetRealTimeCommissionsCompletedEventHandler(object sender, GetRealTimeCommissionsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetRealTimeCommissionDetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetRealTimeCommissionDetailCompletedEventHandler(object sender, GetRealTimeCommissionDetailCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void GetRankQualificationsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void GetQualificationOverridesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetQualificationOverridesCompletedEventHandler(object sender, GetQualificationOverridesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void SetQualificationOverrideCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void DeleteQualificationOverrideCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void DeleteQualificationOverrideCompletedEventHandler(object sender, DeleteQualificationOverrideCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void AdjustInventoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void AdjustInventoryCompletedEventHandler(object sender, AdjustInventoryCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void GetCustomerSiteCompletedEventHandler(object sender, GetCustomerSiteCompletedEventArgs e);
@@ -244,10 +244,10 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void CreatePaymentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void CreatePayoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CreatePayoutCompletedEventHandler(object sender, CreatePayoutCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void FundPaymentCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void FundPaymentCardCompletedEventHandler(object sender, FundPaymentCardCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void CreateBillCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -400,10 +400,10 @@ namespace Shopify_ItemSync.com.exigo.api {
     public delegate void CreateOrderDetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void UpdateOrderDetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void UpdateOrderDetailCompletedEventHandler(object sender, UpdateOrderDetailCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
-    public delegate void DeleteOrderDetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void DeleteOrderDetailCompletedEventHandler(object sender, DeleteOrderDetailCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void ChangeOrderStatusBatchCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);

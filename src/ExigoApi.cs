@@ -1378,6 +1378,68 @@ namespace Shopify_ItemSync.com.exigo.api {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/RefreshSandbox", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("RefreshSandboxResult", Namespace="http://api.exigo.com/")]
+        public RefreshSandboxResponse RefreshSandbox([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] RefreshSandboxRequest RefreshSandboxRequest) {
+            object[] results = this.Invoke("RefreshSandbox", new object[] {
+                        RefreshSandboxRequest});
+            return ((RefreshSandboxResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void RefreshSandboxAsync(RefreshSandboxRequest RefreshSandboxRequest) {
+            this.RefreshSandboxAsync(RefreshSandboxRequest, null);
+        }
+        
+        /// <remarks/>
+        public void RefreshSandboxAsync(RefreshSandboxRequest RefreshSandboxRequest, object userState) {
+            if ((this.RefreshSandboxOperationCompleted == null)) {
+                this.RefreshSandboxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRefreshSandboxOperationCompleted);
+            }
+            this.InvokeAsync("RefreshSandbox", new object[] {
+                        RefreshSandboxRequest}, this.RefreshSandboxOperationCompleted, userState);
+        }
+        
+        private void OnRefreshSandboxOperationCompleted(object arg) {
+            if ((this.RefreshSandboxCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RefreshSandboxCompleted(this, new RefreshSandboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetSandbox", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetSandboxResult", Namespace="http://api.exigo.com/")]
+        public GetSandboxResponse GetSandbox([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetSandboxRequest GetSandboxRequest) {
+            object[] results = this.Invoke("GetSandbox", new object[] {
+                        GetSandboxRequest});
+            return ((GetSandboxResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetSandboxAsync(GetSandboxRequest GetSandboxRequest) {
+            this.GetSandboxAsync(GetSandboxRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetSandboxAsync(GetSandboxRequest GetSandboxRequest, object userState) {
+            if ((this.GetSandboxOperationCompleted == null)) {
+                this.GetSandboxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSandboxOperationCompleted);
+            }
+            this.InvokeAsync("GetSandbox", new object[] {
+                        GetSandboxRequest}, this.GetSandboxOperationCompleted, userState);
+        }
+        
+        private void OnGetSandboxOperationCompleted(object arg) {
+            if ((this.GetSandboxCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSandboxCompleted(this, new GetSandboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetCustomers", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetCustomersResult", Namespace="http://api.exigo.com/")]
         public GetCustomersResponse GetCustomers([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetCustomersRequest GetCustomersRequest) {
@@ -1404,6 +1466,37 @@ namespace Shopify_ItemSync.com.exigo.api {
             if ((this.GetCustomersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetCustomersCompleted(this, new GetCustomersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateWarehouse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreateWarehouseResult", Namespace="http://api.exigo.com/")]
+        public CreateWarehouseResponse CreateWarehouse([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreateWarehouseRequest CreateWarehouseRequest) {
+            object[] results = this.Invoke("CreateWarehouse", new object[] {
+                        CreateWarehouseRequest});
+            return ((CreateWarehouseResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateWarehouseAsync(CreateWarehouseRequest CreateWarehouseRequest) {
+            this.CreateWarehouseAsync(CreateWarehouseRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreateWarehouseAsync(CreateWarehouseRequest CreateWarehouseRequest, object userState) {
+            if ((this.CreateWarehouseOperationCompleted == null)) {
+                this.CreateWarehouseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateWarehouseOperationCompleted);
+            }
+            this.InvokeAsync("CreateWarehouse", new object[] {
+                        CreateWarehouseRequest}, this.CreateWarehouseOperationCompleted, userState);
+        }
+        
+        private void OnCreateWarehouseOperationCompleted(object arg) {
+            if ((this.CreateWarehouseCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateWarehouseCompleted(this, new CreateWarehouseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1466,6 +1559,192 @@ namespace Shopify_ItemSync.com.exigo.api {
             if ((this.AppendCustomerNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.AppendCustomerNotesCompleted(this, new AppendCustomerNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetVolumes", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetVolumesResult", Namespace="http://api.exigo.com/")]
+        public GetVolumesResponse GetVolumes([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetVolumesRequest GetVolumesRequest) {
+            object[] results = this.Invoke("GetVolumes", new object[] {
+                        GetVolumesRequest});
+            return ((GetVolumesResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetVolumesAsync(GetVolumesRequest GetVolumesRequest) {
+            this.GetVolumesAsync(GetVolumesRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetVolumesAsync(GetVolumesRequest GetVolumesRequest, object userState) {
+            if ((this.GetVolumesOperationCompleted == null)) {
+                this.GetVolumesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetVolumesOperationCompleted);
+            }
+            this.InvokeAsync("GetVolumes", new object[] {
+                        GetVolumesRequest}, this.GetVolumesOperationCompleted, userState);
+        }
+        
+        private void OnGetVolumesOperationCompleted(object arg) {
+            if ((this.GetVolumesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetVolumesCompleted(this, new GetVolumesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetRealTimeCommissions", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetRealTimeCommissionsResult", Namespace="http://api.exigo.com/")]
+        public GetRealTimeCommissionsResponse GetRealTimeCommissions([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetRealTimeCommissionsRequest GetRealTimeCommissionsRequest) {
+            object[] results = this.Invoke("GetRealTimeCommissions", new object[] {
+                        GetRealTimeCommissionsRequest});
+            return ((GetRealTimeCommissionsResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetRealTimeCommissionsAsync(GetRealTimeCommissionsRequest GetRealTimeCommissionsRequest) {
+            this.GetRealTimeCommissionsAsync(GetRealTimeCommissionsRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetRealTimeCommissionsAsync(GetRealTimeCommissionsRequest GetRealTimeCommissionsRequest, object userState) {
+            if ((this.GetRealTimeCommissionsOperationCompleted == null)) {
+                this.GetRealTimeCommissionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetRealTimeCommissionsOperationCompleted);
+            }
+            this.InvokeAsync("GetRealTimeCommissions", new object[] {
+                        GetRealTimeCommissionsRequest}, this.GetRealTimeCommissionsOperationCompleted, userState);
+        }
+        
+        private void OnGetRealTimeCommissionsOperationCompleted(object arg) {
+            if ((this.GetRealTimeCommissionsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetRealTimeCommissionsCompleted(this, new GetRealTimeCommissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetRealTimeCommissionDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetRealTimeCommissionDetailResult", Namespace="http://api.exigo.com/")]
+        public GetRealTimeCommissionDetailResponse GetRealTimeCommissionDetail([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetRealTimeCommissionDetailRequest GetRealTimeCommissionDetailRequest) {
+            object[] results = this.Invoke("GetRealTimeCommissionDetail", new object[] {
+                        GetRealTimeCommissionDetailRequest});
+            return ((GetRealTimeCommissionDetailResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetRealTimeCommissionDetailAsync(GetRealTimeCommissionDetailRequest GetRealTimeCommissionDetailRequest) {
+            this.GetRealTimeCommissionDetailAsync(GetRealTimeCommissionDetailRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetRealTimeCommissionDetailAsync(GetRealTimeCommissionDetailRequest GetRealTimeCommissionDetailRequest, object userState) {
+            if ((this.GetRealTimeCommissionDetailOperationCompleted == null)) {
+                this.GetRealTimeCommissionDetailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetRealTimeCommissionDetailOperationCompleted);
+            }
+            this.InvokeAsync("GetRealTimeCommissionDetail", new object[] {
+                        GetRealTimeCommissionDetailRequest}, this.GetRealTimeCommissionDetailOperationCompleted, userState);
+        }
+        
+        private void OnGetRealTimeCommissionDetailOperationCompleted(object arg) {
+            if ((this.GetRealTimeCommissionDetailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetRealTimeCommissionDetailCompleted(this, new GetRealTimeCommissionDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/GetQualificationOverrides", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetQualificationOverridesResult", Namespace="http://api.exigo.com/")]
+        public GetQualificationOverridesResponse GetQualificationOverrides([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] GetQualificationOverridesRequest GetQualificationOverridesRequest) {
+            object[] results = this.Invoke("GetQualificationOverrides", new object[] {
+                        GetQualificationOverridesRequest});
+            return ((GetQualificationOverridesResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetQualificationOverridesAsync(GetQualificationOverridesRequest GetQualificationOverridesRequest) {
+            this.GetQualificationOverridesAsync(GetQualificationOverridesRequest, null);
+        }
+        
+        /// <remarks/>
+        public void GetQualificationOverridesAsync(GetQualificationOverridesRequest GetQualificationOverridesRequest, object userState) {
+            if ((this.GetQualificationOverridesOperationCompleted == null)) {
+                this.GetQualificationOverridesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetQualificationOverridesOperationCompleted);
+            }
+            this.InvokeAsync("GetQualificationOverrides", new object[] {
+                        GetQualificationOverridesRequest}, this.GetQualificationOverridesOperationCompleted, userState);
+        }
+        
+        private void OnGetQualificationOverridesOperationCompleted(object arg) {
+            if ((this.GetQualificationOverridesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetQualificationOverridesCompleted(this, new GetQualificationOverridesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/DeleteQualificationOverride", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DeleteQualificationOverrideResult", Namespace="http://api.exigo.com/")]
+        public DeleteQualificationOverrideResponse DeleteQualificationOverride([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] DeleteQualificationOverrideRequest DeleteQualificationOverrideRequest) {
+            object[] results = this.Invoke("DeleteQualificationOverride", new object[] {
+                        DeleteQualificationOverrideRequest});
+            return ((DeleteQualificationOverrideResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteQualificationOverrideAsync(DeleteQualificationOverrideRequest DeleteQualificationOverrideRequest) {
+            this.DeleteQualificationOverrideAsync(DeleteQualificationOverrideRequest, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteQualificationOverrideAsync(DeleteQualificationOverrideRequest DeleteQualificationOverrideRequest, object userState) {
+            if ((this.DeleteQualificationOverrideOperationCompleted == null)) {
+                this.DeleteQualificationOverrideOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteQualificationOverrideOperationCompleted);
+            }
+            this.InvokeAsync("DeleteQualificationOverride", new object[] {
+                        DeleteQualificationOverrideRequest}, this.DeleteQualificationOverrideOperationCompleted, userState);
+        }
+        
+        private void OnDeleteQualificationOverrideOperationCompleted(object arg) {
+            if ((this.DeleteQualificationOverrideCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteQualificationOverrideCompleted(this, new DeleteQualificationOverrideCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/AdjustInventory", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("AdjustInventoryResult", Namespace="http://api.exigo.com/")]
+        public AdjustInventoryResponse AdjustInventory([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] AdjustInventoryRequest AdjustInventoryRequest) {
+            object[] results = this.Invoke("AdjustInventory", new object[] {
+                        AdjustInventoryRequest});
+            return ((AdjustInventoryResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AdjustInventoryAsync(AdjustInventoryRequest AdjustInventoryRequest) {
+            this.AdjustInventoryAsync(AdjustInventoryRequest, null);
+        }
+        
+        /// <remarks/>
+        public void AdjustInventoryAsync(AdjustInventoryRequest AdjustInventoryRequest, object userState) {
+            if ((this.AdjustInventoryOperationCompleted == null)) {
+                this.AdjustInventoryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAdjustInventoryOperationCompleted);
+            }
+            this.InvokeAsync("AdjustInventory", new object[] {
+                        AdjustInventoryRequest}, this.AdjustInventoryOperationCompleted, userState);
+        }
+        
+        private void OnAdjustInventoryOperationCompleted(object arg) {
+            if ((this.AdjustInventoryCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AdjustInventoryCompleted(this, new AdjustInventoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1652,6 +1931,130 @@ namespace Shopify_ItemSync.com.exigo.api {
             if ((this.GetCustomerBillingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetCustomerBillingCompleted(this, new GetCustomerBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreatePayout", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreatePayoutResult", Namespace="http://api.exigo.com/")]
+        public CreatePayoutResponse CreatePayout([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreatePayoutRequest CreatePayoutRequest) {
+            object[] results = this.Invoke("CreatePayout", new object[] {
+                        CreatePayoutRequest});
+            return ((CreatePayoutResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreatePayoutAsync(CreatePayoutRequest CreatePayoutRequest) {
+            this.CreatePayoutAsync(CreatePayoutRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreatePayoutAsync(CreatePayoutRequest CreatePayoutRequest, object userState) {
+            if ((this.CreatePayoutOperationCompleted == null)) {
+                this.CreatePayoutOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreatePayoutOperationCompleted);
+            }
+            this.InvokeAsync("CreatePayout", new object[] {
+                        CreatePayoutRequest}, this.CreatePayoutOperationCompleted, userState);
+        }
+        
+        private void OnCreatePayoutOperationCompleted(object arg) {
+            if ((this.CreatePayoutCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreatePayoutCompleted(this, new CreatePayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/FundPaymentCard", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("FundPaymentCardResult", Namespace="http://api.exigo.com/")]
+        public FundPaymentCardResponse FundPaymentCard([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] FundPaymentCardRequest FundPaymentCardRequest) {
+            object[] results = this.Invoke("FundPaymentCard", new object[] {
+                        FundPaymentCardRequest});
+            return ((FundPaymentCardResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void FundPaymentCardAsync(FundPaymentCardRequest FundPaymentCardRequest) {
+            this.FundPaymentCardAsync(FundPaymentCardRequest, null);
+        }
+        
+        /// <remarks/>
+        public void FundPaymentCardAsync(FundPaymentCardRequest FundPaymentCardRequest, object userState) {
+            if ((this.FundPaymentCardOperationCompleted == null)) {
+                this.FundPaymentCardOperationCompleted = new System.Threading.SendOrPostCallback(this.OnFundPaymentCardOperationCompleted);
+            }
+            this.InvokeAsync("FundPaymentCard", new object[] {
+                        FundPaymentCardRequest}, this.FundPaymentCardOperationCompleted, userState);
+        }
+        
+        private void OnFundPaymentCardOperationCompleted(object arg) {
+            if ((this.FundPaymentCardCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.FundPaymentCardCompleted(this, new FundPaymentCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/UpdateOrderDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("UpdateOrderDetailResult", Namespace="http://api.exigo.com/")]
+        public UpdateOrderDetailResponse UpdateOrderDetail([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] UpdateOrderDetailRequest UpdateOrderDetailRequest) {
+            object[] results = this.Invoke("UpdateOrderDetail", new object[] {
+                        UpdateOrderDetailRequest});
+            return ((UpdateOrderDetailResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateOrderDetailAsync(UpdateOrderDetailRequest UpdateOrderDetailRequest) {
+            this.UpdateOrderDetailAsync(UpdateOrderDetailRequest, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateOrderDetailAsync(UpdateOrderDetailRequest UpdateOrderDetailRequest, object userState) {
+            if ((this.UpdateOrderDetailOperationCompleted == null)) {
+                this.UpdateOrderDetailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOrderDetailOperationCompleted);
+            }
+            this.InvokeAsync("UpdateOrderDetail", new object[] {
+                        UpdateOrderDetailRequest}, this.UpdateOrderDetailOperationCompleted, userState);
+        }
+        
+        private void OnUpdateOrderDetailOperationCompleted(object arg) {
+            if ((this.UpdateOrderDetailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateOrderDetailCompleted(this, new UpdateOrderDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/DeleteOrderDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DeleteOrderDetailResult", Namespace="http://api.exigo.com/")]
+        public DeleteOrderDetailResponse DeleteOrderDetail([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] DeleteOrderDetailRequest DeleteOrderDetailRequest) {
+            object[] results = this.Invoke("DeleteOrderDetail", new object[] {
+                        DeleteOrderDetailRequest});
+            return ((DeleteOrderDetailResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteOrderDetailAsync(DeleteOrderDetailRequest DeleteOrderDetailRequest) {
+            this.DeleteOrderDetailAsync(DeleteOrderDetailRequest, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteOrderDetailAsync(DeleteOrderDetailRequest DeleteOrderDetailRequest, object userState) {
+            if ((this.DeleteOrderDetailOperationCompleted == null)) {
+                this.DeleteOrderDetailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteOrderDetailOperationCompleted);
+            }
+            this.InvokeAsync("DeleteOrderDetail", new object[] {
+                        DeleteOrderDetailRequest}, this.DeleteOrderDetailOperationCompleted, userState);
+        }
+        
+        private void OnDeleteOrderDetailOperationCompleted(object arg) {
+            if ((this.DeleteOrderDetailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteOrderDetailCompleted(this, new DeleteOrderDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -867,4 +867,340 @@ namespace Shopify_ItemSync.com.exigo.api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
     public class CreateCustomerFileResponse {
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class CreateWarehouseResponse {
+        private int warehouseIDField;
+        public int WarehouseID {
+            get {
+                return this.warehouseIDField;
+            }
+            set {
+                this.warehouseIDField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class AdjustInventoryResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class UpdateOrderDetailResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class DeleteOrderDetailResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetQualificationOverridesResponse {
+        private QualificationOverrideResponse[] qualificationOverridesField;
+        public QualificationOverrideResponse[] QualificationOverrides {
+            get {
+                return this.qualificationOverridesField;
+            }
+            set {
+                this.qualificationOverridesField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class QualificationOverrideResponse {
+        private int overrideIDField;
+        private int customerIDField;
+        private string descriptionField;
+        public int OverrideID {
+            get {
+                return this.overrideIDField;
+            }
+            set {
+                this.overrideIDField = value;
+            }
+        }
+        public int CustomerID {
+            get {
+                return this.customerIDField;
+            }
+            set {
+                this.customerIDField = value;
+            }
+        }
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class DeleteQualificationOverrideResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetRealTimeCommissionsResponse {
+        private CommissionResponse[] commissionsField;
+        public CommissionResponse[] Commissions {
+            get {
+                return this.commissionsField;
+            }
+            set {
+                this.commissionsField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class CommissionResponse {
+        private int periodTypeField;
+        private int periodIDField;
+        private decimal commissionTotalField;
+        private CommissionBonusResponse[] bonusesField;
+        public int PeriodType {
+            get {
+                return this.periodTypeField;
+            }
+            set {
+                this.periodTypeField = value;
+            }
+        }
+        public int PeriodID {
+            get {
+                return this.periodIDField;
+            }
+            set {
+                this.periodIDField = value;
+            }
+        }
+        public decimal CommissionTotal {
+            get {
+                return this.commissionTotalField;
+            }
+            set {
+                this.commissionTotalField = value;
+            }
+        }
+        public CommissionBonusResponse[] Bonuses {
+            get {
+                return this.bonusesField;
+            }
+            set {
+                this.bonusesField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetRealTimeCommissionDetailResponse {
+        private CommissionDetailResponse[] commissionDetailsField;
+        public CommissionDetailResponse[] CommissionDetails {
+            get {
+                return this.commissionDetailsField;
+            }
+            set {
+                this.commissionDetailsField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetVolumesResponse {
+        private VolumeResponse[] volumesField;
+        public VolumeResponse[] Volumes {
+            get {
+                return this.volumesField;
+            }
+            set {
+                this.volumesField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class VolumeResponse {
+        private int customerIDField;
+        private int periodTypeField;
+        private int periodIDField;
+        private decimal volume1Field;
+        private decimal volume2Field;
+        private decimal volume3Field;
+        public int CustomerID {
+            get {
+                return this.customerIDField;
+            }
+            set {
+                this.customerIDField = value;
+            }
+        }
+        public int PeriodType {
+            get {
+                return this.periodTypeField;
+            }
+            set {
+                this.periodTypeField = value;
+            }
+        }
+        public int PeriodID {
+            get {
+                return this.periodIDField;
+            }
+            set {
+                this.periodIDField = value;
+            }
+        }
+        public decimal Volume1 {
+            get {
+                return this.volume1Field;
+            }
+            set {
+                this.volume1Field = value;
+            }
+        }
+        public decimal Volume2 {
+            get {
+                return this.volume2Field;
+            }
+            set {
+                this.volume2Field = value;
+            }
+        }
+        public decimal Volume3 {
+            get {
+                return this.volume3Field;
+            }
+            set {
+                this.volume3Field = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class GetSandboxResponse {
+        private int sandboxIDField;
+        private string descriptionField;
+        private System.Nullable<System.DateTime> lastRefreshDateField;
+        public int SandboxID {
+            get {
+                return this.sandboxIDField;
+            }
+            set {
+                this.sandboxIDField = value;
+            }
+        }
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastRefreshDate {
+            get {
+                return this.lastRefreshDateField;
+            }
+            set {
+                this.lastRefreshDateField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class RefreshSandboxResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class CreatePayoutResponse {
+        private int payoutIDField;
+        public int PayoutID {
+            get {
+                return this.payoutIDField;
+            }
+            set {
+                this.payoutIDField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class FundPaymentCardResponse {
+        private int payoutIDField;
+        public int PayoutID {
+            get {
+                return this.payoutIDField;
+            }
+            set {
+                this.payoutIDField = value;
+            }
+        }
+    }
 }

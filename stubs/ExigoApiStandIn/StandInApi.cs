@@ -16,6 +16,7 @@ namespace ExigoApiStandIn {
         readonly List<StandInWallItem> wallItems = new List<StandInWallItem>();
         readonly List<CustomerExtendedResponse> extendedRows = new List<CustomerExtendedResponse>();
         readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
+        readonly List<StandInWarehouse> warehouses = new List<StandInWarehouse>();
         int lastID = 1000;
 
         public StandInApi(StandInData data) {
@@ -60,6 +61,13 @@ namespace ExigoApiStandIn {
                     column.SetValue(row, value);
                 }
             }
+        }
+
+        // The row as the library's own class, without the stand-in's members, so that it can be written.
+        static T Plain<T>(object row) where T : new() {
+            T plain = new T();
+            CopySetMembers(row, plain);
+            return plain;
         }
 
         static IEnumerable<T> FirstBatch<T>(IEnumerable<T> rows, Func<T, int> id, int? batchSize) {
@@ -252,11 +260,7 @@ namespace ExigoApiStandIn {
                 && (!request.CreatedDateEnd.HasValue || c.CreatedDate <= request.CreatedDateEnd)
                 && (!request.GreaterThanCustomerID.HasValue || c.CustomerID > request.GreaterThanCustomerID)
                 && (!request.GreaterThanModifiedDate.HasValue || c.ModifiedDate > request.GreaterThanModifiedDate));
-            return new GetCustomersResponse { Customers = FirstBatch(customers, c => c.CustomerID, request.BatchSize).Select(c => {
-                CustomerResponse customer = new CustomerResponse();
-                CopySetMembers(c, customer);
-                return customer;
-            }).ToArray() };
+            return new GetCustomersResponse { Customers = FirstBatch(customers, c => c.CustomerID, request.BatchSize).Select(Plain<CustomerResponse>).ToArray() };
         }
 
         CustomerExtendedResponse ExtendedRow(int customerID, int extendedGroupID, int customerExtendedID) {
@@ -316,6 +320,111 @@ namespace ExigoApiStandIn {
             }
             this.files[key] = request.FileData;
             return new CreateCustomerFileResponse();
+        }
+
+        public CreateWarehouseResponse CreateWarehouse(CreateWarehouseRequest request) {
+            StandInWarehouse warehouse = new StandInWarehouse { WarehouseID = this.NextID(), Description = request.Description };
+            this.warehouses.Add(warehouse);
+            return new CreateWarehouseResponse { WarehouseID = warehouse.WarehouseID };
+        }
+
+        public AdjustInventoryResponse AdjustInventory(AdjustInventoryRequest request) {
+            StandInWarehouse warehouse = Find(this.warehouses, w => w.WarehouseID == request.WarehouseID, "Warehouse", request.WarehouseID);
+            int count;
+            warehouse.Counts.TryGetValue(request.ItemCode, out count);
+            warehouse.Counts[request.ItemCode] = count + request.Quantity;
+            return new AdjustInventoryResponse();
+        }
+
+        StandInOrder Order(int orderID) {
+            return Find(this.data.Orders, o => o.OrderID == orderID, "Order", orderID);
+        }
+
+        static StandInOrderLine Line(StandInOrder order, int orderLine) {
+            return Find(order.Details, l => l.OrderLine == orderLine, "Order line", orderLine);
+        }
+
+        public UpdateOrderDetailResponse UpdateOrderDetail(UpdateOrderDetailRequest request) {
+            CopySetMembers(request, Line(this.Order(request.OrderID), request.OrderLine));
+            return new UpdateOrderDetailResponse();
+        }
+
+        public DeleteOrderDetailResponse DeleteOrderDetail(DeleteOrderDetailRequest request) {
+            StandInOrder order = this.Order(request.OrderID);
+            order.Details.Remove(Line(order, request.OrderLine));
+            return new DeleteOrderDetailResponse();
+        }
+
+        public GetQualificationOverridesResponse GetQualificationOverrides(GetQualificationOverridesRequest request) {
+            return new GetQualificationOverridesResponse { QualificationOverrides = FirstBatch(Matching(this.data.QualificationOverrides, request), o => o.OverrideID, request.BatchSize).ToArray() };
+        }
+
+        public DeleteQualificationOverrideResponse DeleteQualificationOverride(DeleteQualificationOverrideRequest request) {
+            this.Customer(request.CustomerID);
+            this.data.QualificationOverrides.Remove(Find(this.data.QualificationOverrides, o => o.CustomerID == request.CustomerID && o.OverrideID == request.OverrideID, "Qualification override", request.OverrideID));
+            return new DeleteQualificationOverrideResponse();
+        }
+
+        IEnumerable<StandInCommissionDetail> CommissionDetails(int customerID) {
+            this.Customer(customerID);
+            foreach (StandInCommissionDetail row in this.data.CommissionDetails.Where(r => r.CustomerID == customerID)) {
+                row.CommissionAmount = row.SourceAmount * row.Percentage / 100;
+                yield return row;
+            }
+        }
+
+        public GetRealTimeCommissionsResponse GetRealTimeCommissions(GetRealTimeCommissionsRequest request) {
+            return new GetRealTimeCommissionsResponse { Commissions = this.CommissionDetails(request.CustomerID).GroupBy(r => new { r.PeriodType, r.PeriodID }).Select(period => new CommissionResponse {
+                PeriodType = period.Key.PeriodType,
+                PeriodID = period.Key.PeriodID,
+                CommissionTotal = period.Sum(r => r.CommissionAmount),
+                Bonuses = period.GroupBy(r => r.BonusID).Select(bonus => new CommissionBonusResponse {
+                    BonusID = bonus.Key,
+                    Description = Find(this.data.Bonuses, b => b.BonusID == bonus.Key, "Bonus", bonus.Key).Description,
+                    Amount = bonus.Sum(r => r.CommissionAmount),
+                }).ToArray(),
+            }).ToArray() };
+        }
+
+        public GetRealTimeCommissionDetailResponse GetRealTimeCommissionDetail(GetRealTimeCommissionDetailRequest request) {
+            return new GetRealTimeCommissionDetailResponse { CommissionDetails = Matching(this.CommissionDetails(request.CustomerID), request).Select(Plain<CommissionDetailResponse>).ToArray() };
+        }
+
+        public GetVolumesResponse GetVolumes(GetVolumesRequest request) {
+            return new GetVolumesResponse { Volumes = Matching(this.data.Volumes, request).ToArray() };
+        }
+
+        GetSandboxResponse Sandbox(int sandboxID) {
+            return Find(this.data.Sandboxes, b => b.SandboxID == sandboxID, "Sandbox", sandboxID);
+        }
+
+        public GetSandboxResponse GetSandbox(GetSandboxRequest request) {
+            return this.Sandbox(request.SandboxID);
+        }
+
+        public RefreshSandboxResponse RefreshSandbox(RefreshSandboxRequest request) {
+            this.Sandbox(request.SandboxID).LastRefreshDate = DateTime.Now;
+            return new RefreshSandboxResponse();
+        }
+
+        // Pays the customer's unpaid bills named, all or none, and returns the new payout's id.
+        int Pay(int customerID, int[] billIDs) {
+            this.Customer(customerID);
+            List<StandInBill> bills = (billIDs ?? new int[0]).Select(id => Find(this.data.Bills, b => b.CustomerID == customerID && b.BillID == id, "Bill", id)).ToList();
+            StandInBill paid = bills.FirstOrDefault(b => b.Paid);
+            if (paid != null) {
+                throw new StandInFault("Bill " + paid.BillID + " is already paid");
+            }
+            bills.ForEach(b => b.Paid = true);
+            return this.NextID();
+        }
+
+        public CreatePayoutResponse CreatePayout(CreatePayoutRequest request) {
+            return new CreatePayoutResponse { PayoutID = this.Pay(request.CustomerID, request.BillIDs_ToPay) };
+        }
+
+        public FundPaymentCardResponse FundPaymentCard(FundPaymentCardRequest request) {
+            return new FundPaymentCardResponse { PayoutID = this.Pay(request.CustomerID, request.BillIDList) };
         }
     }
 }

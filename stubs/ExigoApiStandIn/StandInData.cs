@@ -9,6 +9,13 @@ namespace ExigoApiStandIn {
     [XmlRoot(Namespace = StandInServer.Ns)]
     public class StandInData {
         public List<StandInCustomer> Customers { get; set; }
+        public List<StandInOrder> Orders { get; set; }
+        public List<QualificationOverrideResponse> QualificationOverrides { get; set; }
+        public List<CommissionBonusResponse> Bonuses { get; set; }
+        public List<StandInCommissionDetail> CommissionDetails { get; set; }
+        public List<VolumeResponse> Volumes { get; set; }
+        public List<GetSandboxResponse> Sandboxes { get; set; }
+        public List<StandInBill> Bills { get; set; }
 
         public static StandInData Load() {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInData.xml");
@@ -56,5 +63,45 @@ namespace ExigoApiStandIn {
         public int WallItemID { get; set; }
         public int CustomerID { get; set; }
         public string Text { get; set; }
+    }
+
+    [XmlType(Namespace = StandInServer.Ns)]
+    public class StandInOrder {
+        public int OrderID { get; set; }
+        public int CustomerID { get; set; }
+        public List<StandInOrderLine> Details { get; set; }
+    }
+
+    [XmlType(Namespace = StandInServer.Ns)]
+    public class StandInOrderLine {
+        public int OrderLine { get; set; }
+        public string ItemCode { get; set; }
+        public string Description { get; set; }
+        public decimal Qty { get; set; }
+        public decimal PriceEach { get; set; }
+        public decimal PriceExt { get; set; }
+    }
+
+    // A commission detail row of a customer's bonus in a period; its CommissionAmount is worked out on reading.
+    [XmlType(Namespace = StandInServer.Ns)]
+    public class StandInCommissionDetail : CommissionDetailResponse {
+        public int CustomerID { get; set; }
+        public int PeriodType { get; set; }
+        public int PeriodID { get; set; }
+        public int BonusID { get; set; }
+    }
+
+    [XmlType(Namespace = StandInServer.Ns)]
+    public class StandInBill {
+        public int BillID { get; set; }
+        public int CustomerID { get; set; }
+        public decimal Amount { get; set; }
+        public bool Paid { get; set; }
+    }
+
+    public class StandInWarehouse {
+        public int WarehouseID { get; set; }
+        public string Description { get; set; }
+        public Dictionary<string, int> Counts { get; } = new Dictionary<string, int>();
     }
 }
