@@ -21,6 +21,9 @@ namespace ExigoApiStandIn {
 
         public StandInApi(StandInData data) {
             this.data = data;
+            foreach (StandInCommissionDetail row in data.CommissionDetails) {
+                row.CommissionAmount = row.SourceAmount * row.Percentage / 100;
+            }
         }
 
         int NextID() {
@@ -367,10 +370,7 @@ namespace ExigoApiStandIn {
 
         IEnumerable<StandInCommissionDetail> CommissionDetails(int customerID) {
             this.Customer(customerID);
-            foreach (StandInCommissionDetail row in this.data.CommissionDetails.Where(r => r.CustomerID == customerID)) {
-                row.CommissionAmount = row.SourceAmount * row.Percentage / 100;
-                yield return row;
-            }
+            return this.data.CommissionDetails.Where(r => r.CustomerID == customerID);
         }
 
         public GetRealTimeCommissionsResponse GetRealTimeCommissions(GetRealTimeCommissionsRequest request) {

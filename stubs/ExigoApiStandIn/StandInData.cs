@@ -82,7 +82,7 @@ namespace ExigoApiStandIn {
         public decimal PriceExt { get; set; }
     }
 
-    // A commission detail row of a customer's bonus in a period; its CommissionAmount is worked out on reading.
+    // A commission detail row of a customer's bonus in a period; the stand-in works out its CommissionAmount when it starts.
     [XmlType(Namespace = StandInServer.Ns)]
     public class StandInCommissionDetail : CommissionDetailResponse {
         public int CustomerID { get; set; }
