@@ -497,4 +497,10 @@ namespace Shopify_ItemSync.com.exigo.api {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
     public delegate void DeleteProductFromCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
+    public delegate void CreateCalendarItemCompletedEventHandler(object sender, CreateCalendarItemCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
+    public delegate void DeleteCalendarItemCompletedEventHandler(object sender, DeleteCalendarItemCompletedEventArgs e);
 }

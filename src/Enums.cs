@@ -1,7 +1,8 @@
 namespace Shopify_ItemSync.com.exigo.api {
 
-    // No operation of this library uses the order, auto-order, calendar, phone and payment enums: each holds
-    // the one placeholder member Unknown, because XmlSerializer refuses an enum with no members.
+    // No operation of this library uses the order, auto-order and payment enums, and no file names the members of
+    // the calendar and phone enums that CreateCalendarItem sends: each holds the one placeholder member Unknown,
+    // because XmlSerializer refuses an enum with no members.
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
     [System.SerializableAttribute()]

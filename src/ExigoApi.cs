@@ -756,6 +756,10 @@ namespace Shopify_ItemSync.com.exigo.api {
         
         public event DeleteProductFromCategoryCompletedEventHandler DeleteProductFromCategoryCompleted;
         
+        public event CreateCalendarItemCompletedEventHandler CreateCalendarItemCompleted;
+        
+        public event DeleteCalendarItemCompletedEventHandler DeleteCalendarItemCompleted;
+        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateEmail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
@@ -2055,6 +2059,68 @@ namespace Shopify_ItemSync.com.exigo.api {
             if ((this.DeleteOrderDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DeleteOrderDetailCompleted(this, new DeleteOrderDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/CreateCalendarItem", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("CreateCalendarItemResult", Namespace="http://api.exigo.com/")]
+        public CreateCalendarItemResponse CreateCalendarItem([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] CreateCalendarItemRequest CreateCalendarItemRequest) {
+            object[] results = this.Invoke("CreateCalendarItem", new object[] {
+                        CreateCalendarItemRequest});
+            return ((CreateCalendarItemResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateCalendarItemAsync(CreateCalendarItemRequest CreateCalendarItemRequest) {
+            this.CreateCalendarItemAsync(CreateCalendarItemRequest, null);
+        }
+        
+        /// <remarks/>
+        public void CreateCalendarItemAsync(CreateCalendarItemRequest CreateCalendarItemRequest, object userState) {
+            if ((this.CreateCalendarItemOperationCompleted == null)) {
+                this.CreateCalendarItemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateCalendarItemOperationCompleted);
+            }
+            this.InvokeAsync("CreateCalendarItem", new object[] {
+                        CreateCalendarItemRequest}, this.CreateCalendarItemOperationCompleted, userState);
+        }
+        
+        private void OnCreateCalendarItemOperationCompleted(object arg) {
+            if ((this.CreateCalendarItemCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateCalendarItemCompleted(this, new CreateCalendarItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ApiAuthenticationValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.exigo.com/DeleteCalendarItem", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DeleteCalendarItemResult", Namespace="http://api.exigo.com/")]
+        public DeleteCalendarItemResponse DeleteCalendarItem([System.Xml.Serialization.XmlElementAttribute(Namespace="http://api.exigo.com/")] DeleteCalendarItemRequest DeleteCalendarItemRequest) {
+            object[] results = this.Invoke("DeleteCalendarItem", new object[] {
+                        DeleteCalendarItemRequest});
+            return ((DeleteCalendarItemResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteCalendarItemAsync(DeleteCalendarItemRequest DeleteCalendarItemRequest) {
+            this.DeleteCalendarItemAsync(DeleteCalendarItemRequest, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteCalendarItemAsync(DeleteCalendarItemRequest DeleteCalendarItemRequest, object userState) {
+            if ((this.DeleteCalendarItemOperationCompleted == null)) {
+                this.DeleteCalendarItemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteCalendarItemOperationCompleted);
+            }
+            this.InvokeAsync("DeleteCalendarItem", new object[] {
+                        DeleteCalendarItemRequest}, this.DeleteCalendarItemOperationCompleted, userState);
+        }
+        
+        private void OnDeleteCalendarItemOperationCompleted(object arg) {
+            if ((this.DeleteCalendarItemCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteCalendarItemCompleted(this, new DeleteCalendarItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

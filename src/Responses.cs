@@ -1203,4 +1203,29 @@ namespace Shopify_ItemSync.com.exigo.api {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class CreateCalendarItemResponse {
+        private int calendarItemIDField;
+        public int CalendarItemID {
+            get {
+                return this.calendarItemIDField;
+            }
+            set {
+                this.calendarItemIDField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.exigo.com/")]
+    public class DeleteCalendarItemResponse {
+    }
 }

@@ -426,5 +426,22 @@ namespace ExigoApiStandIn {
         public FundPaymentCardResponse FundPaymentCard(FundPaymentCardRequest request) {
             return new FundPaymentCardResponse { PayoutID = this.Pay(request.CustomerID, request.BillIDList) };
         }
+
+        StandInCalendar Calendar(int userID, int calendarID) {
+            return Find(this.data.Calendars, c => c.UserID == userID && c.CalendarID == calendarID, "Calendar", calendarID);
+        }
+
+        public CreateCalendarItemResponse CreateCalendarItem(CreateCalendarItemRequest request) {
+            int calendarItemID = this.NextID();
+            this.Calendar(request.UserID, request.CalendarID).Items.Add(calendarItemID, request);
+            return new CreateCalendarItemResponse { CalendarItemID = calendarItemID };
+        }
+
+        public DeleteCalendarItemResponse DeleteCalendarItem(DeleteCalendarItemRequest request) {
+            if (!this.Calendar(request.UserID, request.CalendarID).Items.Remove(request.CalendarItemID)) {
+                throw new StandInFault("Calendar item " + request.CalendarItemID + " not found");
+            }
+            return new DeleteCalendarItemResponse();
+        }
     }
 }

@@ -16,6 +16,7 @@ namespace ExigoApiStandIn {
         public List<VolumeResponse> Volumes { get; set; }
         public List<GetSandboxResponse> Sandboxes { get; set; }
         public List<StandInBill> Bills { get; set; }
+        public List<StandInCalendar> Calendars { get; set; }
 
         public static StandInData Load() {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInData.xml");
@@ -103,5 +104,14 @@ namespace ExigoApiStandIn {
         public int WarehouseID { get; set; }
         public string Description { get; set; }
         public Dictionary<string, int> Counts { get; } = new Dictionary<string, int>();
+    }
+
+    // A user's calendar; the items that CreateCalendarItem puts on it, by CalendarItemID, are kept in memory only.
+    [XmlType(Namespace = StandInServer.Ns)]
+    public class StandInCalendar {
+        public int UserID { get; set; }
+        public int CalendarID { get; set; }
+        [XmlIgnore]
+        public Dictionary<int, CreateCalendarItemRequest> Items { get; } = new Dictionary<int, CreateCalendarItemRequest>();
     }
 }

@@ -84,5 +84,24 @@ namespace Backend.Tests {
             Assert.NotEqual(payoutID, funded.Result.PayoutID);
             Assert.Throws<SoapException>(() => api.FundPaymentCard(new FundPaymentCardRequest { CustomerID = 3, BillIDList = new[] { 205 } }));
         }
+        [Fact]
+        public void CalendarItemsGetTheirOwnIdsAndAreDeletedOnce() {
+            ExigoApi api = StandInFixture.Client();
+            int first = api.CreateCalendarItem(new CreateCalendarItemRequest { UserID = 1, CalendarID = 2, Subject = "Team call", StartDate = DateTime.Today, EndDate = DateTime.Today.AddHours(1) }).CalendarItemID;
+            CreateCalendarItemCompletedEventArgs second = StandInFixture.Await<CreateCalendarItemCompletedEventArgs>(done => {
+                api.CreateCalendarItemCompleted += (sender, e) => done(e);
+                api.CreateCalendarItemAsync(new CreateCalendarItemRequest { UserID = 1, CalendarID = 2, Subject = "Launch" });
+            });
+            Assert.NotEqual(first, second.Result.CalendarItemID);
+
+            api.DeleteCalendarItem(new DeleteCalendarItemRequest { UserID = 1, CalendarID = 2, CalendarItemID = first });
+            DeleteCalendarItemCompletedEventArgs again = StandInFixture.Await<DeleteCalendarItemCompletedEventArgs>(done => {
+                api.DeleteCalendarItemCompleted += (sender, e) => done(e);
+                api.DeleteCalendarItemAsync(new DeleteCalendarItemRequest { UserID = 1, CalendarID = 2, CalendarItemID = first });
+            });
+            Assert.Contains("Calendar item " + first + " not found", Assert.IsType<SoapException>(again.Error).Message);
+            SoapException missing = Assert.Throws<SoapException>(() => api.CreateCalendarItem(new CreateCalendarItemRequest { UserID = 2, CalendarID = 1 }));
+            Assert.Contains("Calendar 1 not found", missing.Message);
+        }
     }
 }

@@ -1,0 +1,27 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace Shopify_ItemSync.com.exigo.api {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateCalendarItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+
+        internal CreateCalendarItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CreateCalendarItemResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CreateCalendarItemResponse)(this.results[0]));
+            }
+        }
+    }
+}
