@@ -432,8 +432,9 @@ namespace ExigoApiStandIn {
         }
 
         public CreateCalendarItemResponse CreateCalendarItem(CreateCalendarItemRequest request) {
+            StandInCalendar calendar = this.Calendar(request.UserID, request.CalendarID);
             int calendarItemID = this.NextID();
-            this.Calendar(request.UserID, request.CalendarID).Items.Add(calendarItemID, request);
+            calendar.Items.Add(calendarItemID, request);
             return new CreateCalendarItemResponse { CalendarItemID = calendarItemID };
         }
 
