@@ -155,7 +155,7 @@ namespace ExigoApiStandIn {
             StandInMail mail = new StandInMail { MailID = this.NextID(), CustomerID = request.CustomerID, MailFolderID = folder.MailFolderID, Status = request.MailStatusType };
             mail.Attachments.AddRange(request.Attachments ?? new EmailAttachment[0]);
             foreach (ForwardedAttachment forwarded in request.ForwardedAttachments ?? new ForwardedAttachment[0]) {
-                StandInMail from = Find(this.mails, m => m.MailID == forwarded.MailID, "Mail", forwarded.MailID);
+                StandInMail from = this.Mail(request.CustomerID, forwarded.MailID);
                 EmailAttachment attachment = Attachment(from, forwarded.AttachmentID);
                 mail.Attachments.Add(new EmailAttachment { FileName = attachment.FileName, FileData = attachment.FileData });
             }

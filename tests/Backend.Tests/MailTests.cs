@@ -39,6 +39,11 @@ namespace Backend.Tests {
             GetEmailAttachmentResponse forwarded = api.GetEmailAttachment(new GetEmailAttachmentRequest { CustomerID = Customer, MailID = mailID, AttachmentID = 3 });
             Assert.Equal("price-list.txt", forwarded.FileName);
             Assert.Equal(Encoding.UTF8.GetBytes("prices"), forwarded.FileData);
+            api.EnsureMailFolders(new EnsureMailFoldersRequest { CustomerID = 5 });
+            SoapException notOwn = Assert.Throws<SoapException>(() => api.CreateEmail(new CreateEmailRequest {
+                CustomerID = 5, MailFolderType = MailForderType.Drafts, ForwardedAttachments = new[] { new ForwardedAttachment { MailID = earlier, AttachmentID = 1 } },
+            }));
+            Assert.Contains("Mail " + earlier + " not found", notOwn.Message);
 
             api.UpdateEmailStatus(new UpdateEmailStatusRequest { CustomerID = Customer, MailID = mailID, MailStatusType = MailStatusType.Read });
             api.MoveEmail(new MoveEmailRequest { CustomerID = Customer, MailID = mailID, ToMailFolderID = Folder(api, "Orders") });
