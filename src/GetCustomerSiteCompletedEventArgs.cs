@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
-using System.Xml.Serialization;
 
 namespace Shopify_ItemSync.com.exigo.api {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2053.0")]
